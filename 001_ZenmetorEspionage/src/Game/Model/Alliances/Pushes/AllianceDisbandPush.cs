@@ -1,0 +1,23 @@
+using Zenmetor.ClientKit.Pushes;
+using Zenmetor.Janet.Collections.Generic;
+using Zenmetor.Janet.Serialization;
+
+namespace Zenmetor.Espionage.Game.Model.Alliances.Pushes
+{
+    public class AllianceDisbandPush : AlliancePush
+    {
+        public string allianceId;
+
+        public AllianceDisbandPush()
+        {
+        }
+
+        /// <summary>
+        /// Sets only the player id, so allianceId stays null unless assigned afterwards.
+        /// </summary>
+        public AllianceDisbandPush(string playerId)
+            : base(playerId)
+        {
+        }
+    }
+}

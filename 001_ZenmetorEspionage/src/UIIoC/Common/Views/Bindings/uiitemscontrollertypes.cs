@@ -1,0 +1,7 @@
+using UnityEngine;
+using Zenmetor.Espionage.UIIoC.Common.ViewModels;
+
+
+namespace Zenmetor.Espionage.UIIoC.Common.Views.Bindings
+{
+}

@@ -1,0 +1,3 @@
+namespace Zenmetor.Espionage.UIIoC.Common.Views.NguiComponents
+{
+}

@@ -1,0 +1,15 @@
+using Zenmetor.Espionage.Game.Controller;
+using Zenmetor.Espionage.Game.Controller.IoC;
+using Zenmetor.Espionage.UIIoC.Common.ViewModels;
+using Zenmetor.Espionage.Game.Model.Reference.Alliances;
+using Zenmetor.Espionage.UIIoC.Common.UIResources;
+
+namespace Zenmetor.Espionage.UIIoC.Game.AllianceNew.Leaderboards
+{
+    public delegate AllianceLeaderboardSortItemView AllianceLeaderboardSortItemViewFactory();
+    /// <summary>
+    /// The view and the view model come from separate factories, and the view factory takes no
+    /// arguments.
+    /// </summary>
+    public delegate IAllianceLeaderboardSortItemViewModel AllianceLeaderboardSortItemViewModelFactory(AWLeagueRef leagueRef);
+}

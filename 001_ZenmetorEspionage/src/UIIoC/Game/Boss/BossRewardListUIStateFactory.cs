@@ -1,0 +1,10 @@
+using System;
+using Zenmetor.Espionage.UIIoC.Common.Fsm;
+
+namespace Zenmetor.Espionage.UIIoC.Game.Boss
+{
+    /// <summary>
+    /// Builds the reward list state. close runs when it exits.
+    /// </summary>
+    public delegate IState BossRewardListUIStateFactory(Action close);
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.UIIoC.Game.Common {
+	/// <summary>
+	/// Public, unlike most navigation delegates in this namespace.
+	/// </summary>
+	public delegate void NavigateToAllianceLandingPage();
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Zenmetor.Espionage.UIIoC.Game.Gear
+{
+	/// <summary>
+	/// Produces a new GearShopItemView for each shop item.
+	/// </summary>
+	public delegate GearShopItemView GearShopItemViewFactory();
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+using GameMvvmContext = Zenmetor.Espionage.UIIoC.Game.Common.ICameraSteering;
+
+namespace Zenmetor.Espionage.UIIoC.Game.Globe
+{
+	/// <summary>
+	/// Builds a spot for a location. Here steering is an ICameraSteering, aliased as
+	/// GameMvvmContext.
+	/// </summary>
+	public delegate IGlobeSpot SpotEventFactory(
+		ILocationViewModel vm,
+		GameObject        region,
+		Transform         parent,
+		Transform         model,
+		Transform         infoParent,
+		GameMvvmContext   steering,
+		IGlobe            globe,
+		UIButton          clickArea
+	);
+
+	/// <summary>
+	/// Builds a spot for a PvP mission. It takes no region, globe or click area.
+	/// </summary>
+	public delegate IGlobeSpot SpotPvPFactory(
+		IPvPMissionViewModel vm,
+		Transform         parent,
+		Transform         model,
+		Transform         infoParent,
+		GameMvvmContext   steering
+	);
+}

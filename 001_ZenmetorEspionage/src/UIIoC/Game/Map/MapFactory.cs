@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Zenmetor.Espionage.UIIoC.Game.Map
+{
+    /// <summary>
+    /// Takes the map id and the parent transform to place the map under.
+    /// </summary>
+    public delegate Map MapFactory(string mapID, Transform parent);
+}

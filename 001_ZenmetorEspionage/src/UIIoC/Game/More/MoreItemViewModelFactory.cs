@@ -1,0 +1,7 @@
+namespace Zenmetor.Espionage.UIIoC.Game.More
+{
+    /// <summary>
+    /// Builds one view-model for each MoreItem.
+    /// </summary>
+    public delegate IMoreItemViewModel MoreItemViewModelFactory(MoreItem moreItem);
+}

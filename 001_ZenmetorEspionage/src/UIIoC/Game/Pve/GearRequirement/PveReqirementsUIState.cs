@@ -1,0 +1,11 @@
+using Zenmetor.Espionage.UIIoC.Common.Fsm;
+using Zenmetor.Espionage.UIIoC.Game.Gear.Revive;
+using Zenmetor.Espionage.UIIoC.Game.Gear.Shop;
+
+namespace Zenmetor.Espionage.UIIoC.Game.Pve.GearRequirement
+{
+    /// <summary>
+    /// The built state calls close to leave; it returns no result.
+    /// </summary>
+    public delegate IState PveGearRequirementUIStateFactory(System.Action close);
+}
