@@ -1,0 +1,6 @@
+namespace Zenmetor.SoundManager.Internals
+{
+    public interface IAudioSourceWrapper
+    {
+    }
+}
