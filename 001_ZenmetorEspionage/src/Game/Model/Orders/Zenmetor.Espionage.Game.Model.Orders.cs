@@ -1,0 +1,10 @@
+using Zenmetor.ClientKit.Orders;
+using Zenmetor.Espionage.Game.Model.Terms;
+
+namespace Zenmetor.Espionage.Game.Model.Orders
+{
+    public class ValidatedResponse : OrderResponse
+    {
+        public ValidationResult result;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Zenmetor.ClientKit.Common
+{
+    public interface ISerializer
+    {
+    }
+
+    public interface IFactoryFactory
+    {
+        T Create<T>();
+    }
+}
