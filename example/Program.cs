@@ -9,6 +9,8 @@ namespace Zenmetor.Example
 		public static void Main()
 		{
 			SoundJob.Run();
+			AnalyticsJob.Run();
+			PurchaseReceiptsJob.Run();
 		}
 
 		public static void Section(string title)

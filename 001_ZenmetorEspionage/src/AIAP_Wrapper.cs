@@ -29,6 +29,10 @@ public class AIAP_Wrapper {
 	public static void Init() {
 		ADebug.Log("DCD: Initializing AInAppPurchase");
 
+		AInAppPurchase.ReceiptReceived += Instance.OnReceiptReceived;
+		AInAppPurchase.PurchaseFailed += Instance.OnPurchaseFailed;
+		AInAppPurchase.PurchaseCancelled += Instance.OnPurchaseCancelled;
+		AInAppPurchase.PurchasePending += Instance.OnPurchasePending;
 		AInAppPurchase.Init();
 	}
 
