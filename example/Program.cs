@@ -9,6 +9,7 @@ namespace Zenmetor.Example
 		public static void Main()
 		{
 			SoundJob.Run();
+			AssetPackIndexJob.Run();
 		}
 
 		public static void Section(string title)

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using Zenmetor.AOps;
 using Zenmetor.AssetBundles;
-using Zenmetor.Genies.JSONWrapper;
 
 namespace Zenmetor.AssetBundlePacks {
   using AssetBundle = AssetBundlePacks.Index.AssetBundle;
