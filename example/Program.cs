@@ -11,6 +11,7 @@ namespace Zenmetor.Example
 			SoundJob.Run();
 			AnalyticsJob.Run();
 			PurchaseReceiptsJob.Run();
+			AssetPackIndexJob.Run();
 		}
 
 		public static void Section(string title)
