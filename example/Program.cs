@@ -9,6 +9,9 @@ namespace Zenmetor.Example
 		public static void Main()
 		{
 			SoundJob.Run();
+			AnalyticsJob.Run();
+			PurchaseReceiptsJob.Run();
+			AssetPackIndexJob.Run();
 		}
 
 		public static void Section(string title)
