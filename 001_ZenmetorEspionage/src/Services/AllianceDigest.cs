@@ -11,7 +11,6 @@ using Zenmetor.Espionage.Game.Model.Orders;
 using Zenmetor.Espionage.Game.Model.Orders.Alliances;
 using Zenmetor.Espionage.Game.Model.Rules;
 using Zenmetor.Espionage.Game.Operators;
-using Zenmetor.Espionage.Game.Responses.ZenmetorOn;
 using Zenmetor.Espionage.Game.ValidatedCGSCommand;
 using Zenmetor.Janet.Collections.Generic;
 using System;
@@ -85,8 +84,8 @@ namespace Zenmetor.Espionage.Services
         {
             get
             {
-                // Any status other than Finalized counts as syncing, including before the first
-                // request is ever added.
+                // Any status other than Finalized counts as syncing; a set with no request added
+                // yet is Finalized, so the first request goes out.
                 return _summaryOperation.Status() != OperationStatus.Finalized;
             }
         }

@@ -3,4 +3,8 @@ namespace Zenmetor.Espionage.Game.Model.Mailing
     public class GameMail
     {
     }
+
+    public class PrivateChatMail
+    {
+    }
 }

@@ -45,6 +45,22 @@ namespace Zenmetor.Espionage.Game.Model.Warfare
         Debug_Mode,
         None,
     }
+
+    public class HitSoldierResult
+    {
+    }
+
+    public class MatchmakingTableScore
+    {
+    }
+
+    public class PreviousWarResult
+    {
+    }
+
+    public class WarState
+    {
+    }
 }
 namespace Zenmetor.Espionage.Game.Model.Terms
 {

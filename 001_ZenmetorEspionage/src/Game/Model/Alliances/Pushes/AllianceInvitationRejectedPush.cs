@@ -1,6 +1,5 @@
 using Zenmetor.ClientKit.Pushes;
 using Zenmetor.Janet.Collections.Generic;
-using Zenmetor.Janet.Serialization;
 
 namespace Zenmetor.Espionage.Game.Model.Alliances.Pushes
 {

@@ -1,13 +1,11 @@
 using System;
 
 using Zenmetor.ClientKit.Pushes;
-using Zenmetor.Espionage.Game.Model.Society.Pushes;
 using Zenmetor.Janet.Collections.Generic;
 using Zenmetor.Janet.DateTime;
 using UnityEngine;
 
 using Diagnostics = System.Diagnostics;
-using Serialization = Zenmetor.Janet.Serialization;
 
 namespace Zenmetor.Espionage.Game.Model.Alliances.Pushes
 {

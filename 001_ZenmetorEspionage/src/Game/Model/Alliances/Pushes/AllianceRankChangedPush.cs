@@ -1,7 +1,6 @@
 using Zenmetor.ClientKit.Pushes;
 using Zenmetor.Espionage.Game.Model.Alliances.Terms;
 using Zenmetor.Janet.Collections.Generic;
-using Zenmetor.Janet.Serialization;
 
 namespace Zenmetor.Espionage.Game.Model.Alliances.Pushes
 {

@@ -24,4 +24,12 @@ namespace Zenmetor.Espionage.Game.Model.Warfare.Rules
         System.Collections.Generic.KeyValuePair<Zenmetor.Espionage.Game.Model.Reference.PlayerClasses.PlayerClassRef, bool> GetTargetSoldierVisiblePlayerClass(SoldierInfo nullableAttacker, SoldierInfo target);
         Zenmetor.Espionage.Game.Model.Reference.PlayerClasses.PlayerClassRef GetOurSoldierPlayerClass(string playerId);
     }
+
+    public class SoldierInfo
+    {
+    }
+
+    public class StructureInfo
+    {
+    }
 }

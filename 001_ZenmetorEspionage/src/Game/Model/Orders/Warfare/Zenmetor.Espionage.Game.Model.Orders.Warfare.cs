@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.Orders.Warfare
+{
+    public class PacketHitSoldierOrderResponse
+    {
+    }
+}

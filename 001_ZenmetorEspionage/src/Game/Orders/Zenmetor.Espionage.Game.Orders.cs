@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Orders
+{
+    public class RequesterStep
+    {
+    }
+}
