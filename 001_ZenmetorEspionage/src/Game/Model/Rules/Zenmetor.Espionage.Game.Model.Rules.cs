@@ -102,3 +102,13 @@ namespace Zenmetor.Espionage.Game.Model.Rules
         bool IsAgentAssignedToAnyMission(Zenmetor.Espionage.Game.Model.State.Agents.AgentState agent);
     }
 }
+namespace Zenmetor.Espionage.Game.Model.Rules
+{
+    public class PveLogEntry
+    {
+    }
+
+    public class PveRules
+    {
+    }
+}

@@ -23,4 +23,8 @@ namespace Zenmetor.Espionage.Game.Model.Tutorial.Exclusions
         void EnableMassiveExclusionsDefferentChange();
         void RaizeMassiveExclusionsDefferentChange();
     }
+
+    public class Exclusion
+    {
+    }
 }

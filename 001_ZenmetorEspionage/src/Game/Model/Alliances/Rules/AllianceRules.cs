@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.Alliances.Rules
+{
+    public class AllianceRules
+    {
+    }
+}

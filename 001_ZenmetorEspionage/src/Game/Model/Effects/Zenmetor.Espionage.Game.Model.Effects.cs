@@ -1,0 +1,10 @@
+namespace Zenmetor.Espionage.Game.Model.Effects
+{
+    public class EffectContributor
+    {
+    }
+
+    public class EffectsStack
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zenmetor.Espionage.Game.Model.Infusions
+{
+    public class InfusionDynamics
+    {
+    }
+
+    public class InfusionLocalData
+    {
+    }
+}

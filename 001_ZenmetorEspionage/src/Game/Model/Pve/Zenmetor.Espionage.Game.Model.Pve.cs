@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.Pve
+{
+    public class PveRequirement
+    {
+    }
+}

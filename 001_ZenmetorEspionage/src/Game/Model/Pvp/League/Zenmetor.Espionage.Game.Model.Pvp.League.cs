@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.Pvp.League
+{
+    public class SeasonRewards
+    {
+    }
+}

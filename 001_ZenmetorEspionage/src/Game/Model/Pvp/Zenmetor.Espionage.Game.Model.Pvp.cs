@@ -1,0 +1,10 @@
+namespace Zenmetor.Espionage.Game.Model.Pvp
+{
+    public class DeploymentCost
+    {
+    }
+
+    public class PvpStats
+    {
+    }
+}

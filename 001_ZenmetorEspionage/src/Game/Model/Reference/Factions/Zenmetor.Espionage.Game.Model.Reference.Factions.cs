@@ -1,0 +1,9 @@
+using Zenmetor.ClientKit.Reference;
+
+namespace Zenmetor.Espionage.Game.Model.Reference.Factions
+{
+    public class FactionRef : EntityRef
+    {
+        public string smallIcon;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zenmetor.Espionage.Game.Model.State.Activities
+{
+    public class Activity
+    {
+    }
+
+    public class UpgradePlayerClassAbilityActivity : Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.State.Notifications
+{
+    public class Notification
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.State.PlayerProfile
+{
+    public class PlayerProfileState
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.State.Pushes
+{
+    public class PendingPush
+    {
+    }
+}

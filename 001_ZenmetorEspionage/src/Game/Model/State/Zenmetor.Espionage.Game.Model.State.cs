@@ -1,0 +1,24 @@
+using Zenmetor.Espionage.Game.Model.Reference.Items;
+using Zenmetor.Espionage.Game.Model.State.Teams;
+using Zenmetor.Espionage.Game.Model.Tutorial.State;
+using Zenmetor.Janet.Collections.Generic;
+
+namespace Zenmetor.Espionage.Game.Model.State
+{
+    public class FacilityState
+    {
+    }
+
+    public class LeaderboardEvent
+    {
+    }
+
+    public class PlayState
+    {
+        public LinqList<TeamPreset> teamPresets;
+        public int activeTeamPreset;
+        public string playerBadgeId;
+        public TutorialState tutorial;
+        public LinqList<IAPRef> purchasedIAPs;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zenmetor.ClientKit.Operations
+{
+    public interface IOperationException
+    {
+    }
+
+    public class WaitOperation
+    {
+    }
+}

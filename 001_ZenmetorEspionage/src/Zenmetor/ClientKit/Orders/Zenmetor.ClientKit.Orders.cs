@@ -1,0 +1,10 @@
+namespace Zenmetor.ClientKit.Orders
+{
+    public class AbstractOperationsFactory
+    {
+    }
+
+    public class InstantOperationExecutor
+    {
+    }
+}
