@@ -1,5 +1,9 @@
 namespace Zenmetor.Espionage.Game.Model.Mailing
 {
+    public class GameMail
+    {
+    }
+
     public class PvPReportMail
     {
     }

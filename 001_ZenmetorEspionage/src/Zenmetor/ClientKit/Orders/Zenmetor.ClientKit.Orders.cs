@@ -1,5 +1,17 @@
 namespace Zenmetor.ClientKit.Orders
 {
+    public class Order
+    {
+    }
+
+    public class OrderResponse
+    {
+    }
+
+    public class DynamicProcessorContext
+    {
+    }
+
     public class AbstractOperationsFactory
     {
     }
