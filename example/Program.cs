@@ -9,6 +9,7 @@ namespace Zenmetor.Example
 		public static void Main()
 		{
 			SoundJob.Run();
+			AllianceDigestJob.Run();
 			AnalyticsJob.Run();
 			PurchaseReceiptsJob.Run();
 			AssetPackIndexJob.Run();

@@ -7,4 +7,8 @@ namespace Zenmetor.Espionage.Game.Model.Mailing
     public class PrivateChatMail
     {
     }
+
+    public class PvPReportMail
+    {
+    }
 }

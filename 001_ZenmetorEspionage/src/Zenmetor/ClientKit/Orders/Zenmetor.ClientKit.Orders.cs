@@ -11,4 +11,12 @@ namespace Zenmetor.ClientKit.Orders
     public class DynamicProcessorContext
     {
     }
+
+    public class AbstractOperationsFactory
+    {
+    }
+
+    public class InstantOperationExecutor
+    {
+    }
 }
