@@ -13,5 +13,42 @@ namespace UnityEngine
 			this.y = y;
 			this.z = z;
 		}
+
+		public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
+
+		public static Vector3 operator +(Vector3 a, Vector3 b)
+		{
+			return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+		}
+
+		public static Vector3 operator -(Vector3 a, Vector3 b)
+		{
+			return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+		}
+
+		public static bool operator ==(Vector3 a, Vector3 b)
+		{
+			return a.x == b.x && a.y == b.y && a.z == b.z;
+		}
+
+		public static bool operator !=(Vector3 a, Vector3 b)
+		{
+			return !(a == b);
+		}
+
+		public override bool Equals(object other)
+		{
+			return other is Vector3 && this == (Vector3) other;
+		}
+
+		public override int GetHashCode()
+		{
+			return x.GetHashCode() ^ y.GetHashCode() << 2 ^ z.GetHashCode() >> 2;
+		}
+
+		public override string ToString()
+		{
+			return "(" + x + ", " + y + ", " + z + ")";
+		}
 	}
 }

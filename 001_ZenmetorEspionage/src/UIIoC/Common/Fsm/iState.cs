@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Iocx;
 
 namespace Zenmetor.Espionage.UIIoC.Common.Fsm
 {

@@ -1,4 +1,3 @@
-using Iocx.Common.View;
 
 namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
 {

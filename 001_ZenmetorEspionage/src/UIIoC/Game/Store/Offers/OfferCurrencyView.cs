@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Espionage.UIIoC.Common.Views;
-using Zenmetor.Espionage.UIIoC.Game.Common.Views;
 using Zenmetor.Espionage.UIIoC.Common.Views.Bindings;
 using UnityEngine;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Zenmetor.ClientKit.View;
 using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;

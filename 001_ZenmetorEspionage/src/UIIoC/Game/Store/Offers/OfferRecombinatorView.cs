@@ -1,12 +1,9 @@
 using Zenmetor.Espionage.Game.Model.Reference.Items;
 using Zenmetor.Espionage.UIIoC.Common.Views;
 using Zenmetor.Espionage.UIIoC.Game.Common.Asset;
-using Zenmetor.Espionage.UIIoC.Game.Common.Views;
 using Zenmetor.Espionage.UIIoC.Common.Views.Bindings;
-using Zenmetor.Espionage.Gui;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Localization;
-using Zenmetor.Lib;
 
 namespace Zenmetor.Espionage.UIIoC.Game.Store.Offers
 {

@@ -1,8 +1,6 @@
 using Zenmetor.Espionage.Game.Model.Reference.Items;
 using Zenmetor.Espionage.UIIoC.Common.Views;
-using Zenmetor.Espionage.UIIoC.Game.Common.Views;
 using Zenmetor.Espionage.UIIoC.Common.Views.Bindings;
-using Zenmetor.Espionage.Gui;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Localization;
 
