@@ -11,6 +11,9 @@ namespace Zenmetor.Example
 		{
 			SoundJob.Run();
 			OfferPanelsJob.Run();
+			AnalyticsJob.Run();
+			PurchaseReceiptsJob.Run();
+			AssetPackIndexJob.Run();
 		}
 
 		/// <summary>A child object holding one component, as a prefab holds its widgets.</summary>

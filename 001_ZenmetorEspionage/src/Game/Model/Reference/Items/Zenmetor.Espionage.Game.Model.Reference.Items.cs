@@ -1,14 +1,37 @@
+using Zenmetor.ClientKit.Reference;
+
 namespace Zenmetor.Espionage.Game.Model.Reference.Items
 {
-	public class StoreItemRef
-	{
-		public string name;
-		public string icon;
-	}
+    public class IAPRef : EntityRef
+    {
+        public float defaultPrice;
+    }
 
-	public class RecombinatorRef
-	{
-		public string name;
-		public string icon;
-	}
+    public class ItemRef : EntityRef
+    {
+    }
+
+    public class PackageItemRef : EntityRef
+    {
+    }
+
+    public class StoreItemRef : EntityRef
+    {
+        public string name;
+        public string icon;
+    }
+
+    public class StoreItemBundleRef : EntityRef
+    {
+    }
+
+    public class RecombinatorRef : EntityRef
+    {
+        public string name;
+        public string icon;
+    }
+
+    public class SaleItemRef : EntityRef
+    {
+    }
 }
