@@ -17,6 +17,8 @@ namespace Zenmetor.Espionage.Game.Model.Reference.Items
 
     public class StoreItemRef : EntityRef
     {
+        public string name;
+        public string icon;
     }
 
     public class StoreItemBundleRef : EntityRef
@@ -25,6 +27,8 @@ namespace Zenmetor.Espionage.Game.Model.Reference.Items
 
     public class RecombinatorRef : EntityRef
     {
+        public string name;
+        public string icon;
     }
 
     public class SaleItemRef : EntityRef
