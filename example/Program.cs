@@ -11,6 +11,8 @@ namespace Zenmetor.Example
 		{
 			SoundJob.Run();
 			OfferPanelsJob.Run();
+			OfferGroupsJob.Run();
+			NestedGridJob.Run();
 			AnalyticsJob.Run();
 			PurchaseReceiptsJob.Run();
 			AssetPackIndexJob.Run();

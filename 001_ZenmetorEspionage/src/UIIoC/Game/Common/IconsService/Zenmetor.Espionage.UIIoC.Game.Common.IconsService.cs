@@ -1,0 +1,14 @@
+namespace Zenmetor.Espionage.UIIoC.Game.Common.IconsService
+{
+  public class IconDescription
+  {
+  }
+
+  public class Icon
+  {
+  }
+
+  public class IconRegistry
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.ClientKit.DLC
+{
+    public interface IAssetProgress
+    {
+    }
+}
