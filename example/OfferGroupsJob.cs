@@ -87,6 +87,7 @@ namespace Zenmetor.Example
 				group.gameObject.SendMessage("Update");
 				Console.WriteLine("group \"" + name + "\": shading " + (group.OddEvenIndicator.activeSelf ? "on" : "off"));
 			}
+			AgentOffersJob.AgentGroup();
 		}
 	}
 }

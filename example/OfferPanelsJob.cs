@@ -27,6 +27,7 @@ namespace Zenmetor.Example
 			box.viewModel = new OfferMysteryBoxViewModel(3);
 			box.gameObject.SendMessage("Update");
 			Console.WriteLine("mystery-box panel \"02\": amount " + box.AmountLabel.text + ", shading " + (box.OddEvenIndicator.activeSelf ? "on" : "off"));
+			AgentOffersJob.GearPanel();
 		}
 	}
 }

@@ -8,12 +8,9 @@ using Zenmetor.Espionage.Game.Model.Rules;
 using Zenmetor.Espionage.UIIoC.Common.Views;
 using Zenmetor.Espionage.UIIoC.Game.Common.Asset;
 using Zenmetor.Espionage.UIIoC.Game.Common.Mappers;
-using Zenmetor.Espionage.UIIoC.Game.Common.Views;
 using Zenmetor.Espionage.UIIoC.Common.Views.Bindings;
-using Zenmetor.Espionage.Gui;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Localization;
-using Zenmetor.Lib;
 
 namespace Zenmetor.Espionage.UIIoC.Game.Store.Offers
 {
