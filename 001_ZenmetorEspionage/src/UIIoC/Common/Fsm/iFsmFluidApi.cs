@@ -1,4 +1,3 @@
-using Iocx;
 using System;
 
 namespace Zenmetor.Espionage.UIIoC.Common.Fsm

@@ -1,4 +1,3 @@
-using Iocx.Common.Utils;
 
 namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
 {

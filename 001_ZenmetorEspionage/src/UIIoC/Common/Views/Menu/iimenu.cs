@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Iocx.Common.View;
 
 namespace Zenmetor.Espionage.UIIoC.Common.Views.Menu
 {

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.UIIoC.Common.ViewModels.EditPrescriptionFinding
+{
+    public class EditOperation
+    {
+    }
+}

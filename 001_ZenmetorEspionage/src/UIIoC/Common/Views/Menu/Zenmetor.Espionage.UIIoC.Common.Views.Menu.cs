@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.UIIoC.Common.Views.Menu
+{
+	public interface ITweenedMenuItem
+	{
+	}
+}
