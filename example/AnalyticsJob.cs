@@ -1,9 +1,19 @@
 using System;
 using UnityEngine;
+using Zenmetor.Espionage.Configuration;
+using Zenmetor.Espionage.Game.Model.Reference.Game;
+using Zenmetor.Espionage.Game.Model.Reference.Items;
+using Zenmetor.Espionage.Game.Model.Rules;
+using Zenmetor.Espionage.Game.Model.State;
+using Zenmetor.Espionage.Game.Model.Tutorial.Enums;
+using Zenmetor.Espionage.Game.Model.Tutorial.State;
+using Zenmetor.Espionage.Services;
+using Zenmetor.Janet.Collections.Generic;
+using Tracker = Zenmetor.Plugins.AStats.Nanigans;
 
 namespace Zenmetor.Example
 {
-	/// <summary>Job 8: analytics; the install flag of the first run.</summary>
+	/// <summary>Job 8: analytics on the play rules' events; the install flag of the first run.</summary>
 	public static class AnalyticsJob
 	{
 		private const string InstallKey = "com.zenmetor.nanigans.install";
@@ -11,6 +21,17 @@ namespace Zenmetor.Example
 		public static void Run()
 		{
 			Program.Section("8. Analytics");
+			var playRules = new PlayRules(new GameRef(), null, null, null, null, null);
+			playRules.SetPlayState(new PlayState { tutorial = new TutorialState(), purchasedIAPs = new LinqList<IAPRef>() });
+			// The game-server port is handed on to the service but not reached by it.
+			new NanigansService(playRules, null, new NanigansCfg()).Init();
+
+			playRules.SetTutorialStep(TutorialStep.Goals4);
+			Console.WriteLine("after Goals4, events sent: " + Tracker.sent.Count);
+			playRules.SetTutorialStep(TutorialStep.FinalDialog);
+			playRules.RecordIAPPurchase(new IAPRef { id = "iap.gold.small", defaultPrice = 4.99f });
+			Console.WriteLine("after FinalDialog and a purchase, events sent: " + string.Join("; ", Tracker.sent));
+
 			Console.WriteLine("install flag before Init: " + PlayerPrefs.HasKey(InstallKey));
 			Nanigans.Init("example-app");
 			Console.WriteLine("install flag after Init: " + PlayerPrefs.HasKey(InstallKey));

@@ -1,10 +1,49 @@
 using UnityEngine;
 using Xunit;
+using Zenmetor.Espionage.Configuration;
+using Zenmetor.Espionage.Game.Model.Reference.Game;
+using Zenmetor.Espionage.Game.Model.Reference.Items;
+using Zenmetor.Espionage.Game.Model.Rules;
+using Zenmetor.Espionage.Game.Model.State;
+using Zenmetor.Espionage.Game.Model.Tutorial.Enums;
+using Zenmetor.Espionage.Game.Model.Tutorial.State;
+using Zenmetor.Espionage.Services;
+using Zenmetor.Janet.Collections.Generic;
+using Tracker = Zenmetor.Plugins.AStats.Nanigans;
 
 namespace Zenmetor.Tests
 {
 	public class AnalyticsTests
 	{
+		private static PlayRules ObservedPlayRules()
+		{
+			var playRules = new PlayRules(new GameRef(), null, null, null, null, null);
+			playRules.SetPlayState(new PlayState { tutorial = new TutorialState(), purchasedIAPs = new LinqList<IAPRef>() });
+			new NanigansService(playRules, null, new NanigansCfg()).Init();
+			Tracker.sent.Clear();
+			return playRules;
+		}
+
+		[Fact]
+		public void FinalDialogAndPurchaseReachTheTracker()
+		{
+			PlayRules playRules = ObservedPlayRules();
+			playRules.SetTutorialStep(TutorialStep.FinalDialog);
+			playRules.RecordIAPPurchase(new IAPRef { id = "gold", defaultPrice = 4.99f });
+
+			Assert.Equal(new[] { "event tutorial complete []", "revenue main 4.99" }, Tracker.sent);
+		}
+
+		[Fact]
+		public void OtherTutorialStepsLogNothing()
+		{
+			PlayRules playRules = ObservedPlayRules();
+			playRules.SetTutorialStep(TutorialStep.Goals4);
+			playRules.SetTutorialStep(TutorialStep.PreAllianceBaseExplain);
+
+			Assert.Empty(Tracker.sent);
+		}
+
 		[Fact]
 		public void FirstInitSavesTheInstallFlag()
 		{

@@ -17,7 +17,7 @@ namespace Zenmetor.Plugins.AStats
 
 		public static void LogEvent(string name, string value)
 		{
-			Send("event " + name + " " + value);
+			Send("event " + name + " [" + value + "]");
 		}
 
 		private static void Send(string line)

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Configuration
+{
+    public class NanigansCfg
+    {
+    }
+}
