@@ -3,4 +3,8 @@ namespace zenmetor.Gluon
     public class Gluon
     {
     }
+
+    public class PlayerGroupMetaData
+    {
+    }
 }

@@ -4,6 +4,10 @@ namespace Zenmetor.Espionage.Game.Model.Mailing
     {
     }
 
+    public class PrivateChatMail
+    {
+    }
+
     public class PvPReportMail
     {
     }

@@ -9,4 +9,24 @@ namespace Zenmetor.Espionage.Game.Model.Reference.Alliances
     public class SeasonRef : EntityRef
     {
     }
+
+    public class AWLeagueRef : EntityRef
+    {
+    }
+
+    public class StructureRef : EntityRef
+    {
+    }
+
+    public class StructureUpgradeRankRef : EntityRef
+    {
+    }
+
+    public class StructureUpgradeRef : EntityRef
+    {
+    }
+
+    public class TimeSlotRef : EntityRef
+    {
+    }
 }
