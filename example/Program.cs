@@ -13,6 +13,7 @@ namespace Zenmetor.Example
 			OfferPanelsJob.Run();
 			OfferGroupsJob.Run();
 			NestedGridJob.Run();
+			AllianceDigestJob.Run();
 			AnalyticsJob.Run();
 			PurchaseReceiptsJob.Run();
 			AssetPackIndexJob.Run();

@@ -7,4 +7,8 @@ namespace Zenmetor.Espionage.Game.Model.State.Activities
     public class UpgradePlayerClassAbilityActivity : Activity
     {
     }
+
+    public class UpgradeStructureActivity : Activity
+    {
+    }
 }

@@ -1,0 +1,10 @@
+namespace zenmetor.Gluon
+{
+    public class Gluon
+    {
+    }
+
+    public class PlayerGroupMetaData
+    {
+    }
+}
