@@ -13,6 +13,7 @@ namespace Zenmetor.Example
 			OfferPanelsJob.Run();
 			OfferGroupsJob.Run();
 			NestedGridJob.Run();
+			AllianceMailJob.Run();
 			AllianceDigestJob.Run();
 			AnalyticsJob.Run();
 			PurchaseReceiptsJob.Run();

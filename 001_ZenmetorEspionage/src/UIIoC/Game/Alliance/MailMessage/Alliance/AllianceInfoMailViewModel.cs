@@ -1,3 +1,5 @@
+using System;
+using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.Game.Model.Mailing;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 
@@ -28,5 +30,18 @@ namespace Zenmetor.Espionage.UIIoC.Game.Alliance.MailMessage.Alliance
     /// Editing is always disabled when the alliance is viewed from mail.
     /// </summary>
     public IReadableValue<bool> canEditAlliance { get { return Cache(() => false); } }
+
+    // No job in this build reaches these members.
+    public IReadableValue<string> summary { get { throw new NotImplementedException(); } }
+    public IReadableValue<string> infoTitle { get { throw new NotImplementedException(); } }
+    public IReadableValue<int> leaderTrainingLevel { get { throw new NotImplementedException(); } }
+    public IReadableValue<string> leaderIconId { get { throw new NotImplementedException(); } }
+    public IReadableValue<Rarity> rarity { get { throw new NotImplementedException(); } }
+    public IReadableValue<string> playerBadgeIcon { get { throw new NotImplementedException(); } }
+    public IReadableValue<string> title { get { throw new NotImplementedException(); } }
+    public IReadableValue<string> timeStamp { get { throw new NotImplementedException(); } }
+    public IReadableValue<bool> isRead { get { throw new NotImplementedException(); } }
+    public void Exit() { throw new NotImplementedException(); }
+    public void DeleteMessage() { throw new NotImplementedException(); }
   }
 }

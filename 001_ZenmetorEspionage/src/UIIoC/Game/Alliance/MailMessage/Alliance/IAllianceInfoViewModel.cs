@@ -15,5 +15,11 @@ namespace Zenmetor.Espionage.UIIoC.Game.Alliance.MailMessage.Alliance
         IReadableValue<string> leaderIconId { get; }
         IReadableValue<Rarity> rarity { get; }
         IReadableValue<string> playerBadgeIcon { get; }
+
+        IReadableValue<string> allianceName { get; }
+        IReadableValue<string> leaderName { get; }
+        IReadableValue<string> icon { get; }
+        IReadableValue<int> memberCount { get; }
+        IReadableValue<int> battleRank { get; }
     }
 }

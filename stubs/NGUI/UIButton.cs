@@ -1,0 +1,4 @@
+// Stand-in for NGUI's button: the views hold one; nothing here presses it.
+public class UIButton : UIWidget
+{
+}
