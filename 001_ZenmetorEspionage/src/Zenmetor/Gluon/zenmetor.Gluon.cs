@@ -1,5 +1,9 @@
 namespace zenmetor.Gluon
 {
+    public class Gluon
+    {
+    }
+
     public class PlayerGroupMetaData
     {
     }
