@@ -82,16 +82,6 @@ namespace Zenmetor.Espionage.Game.Model.Alliances.Rules
             return _state.displayName;
         }
 
-        public String GetDescription()
-        {
-            return _state.description;
-        }
-
-        public String GetBanner()
-        {
-            return _state.banner;
-        }
-
         public int GetFunds()
         {
             return _state.funds;
@@ -139,6 +129,8 @@ namespace Zenmetor.Espionage.Game.Model.Alliances.Rules
         public ValidationResult CheckAWKeycardsCountRestriction() { throw new NotImplementedException(); }
         public String GetName() { throw new NotImplementedException(); }
         public String GetTag() { throw new NotImplementedException(); }
+        public String GetDescription() { throw new NotImplementedException(); }
+        public String GetBanner() { throw new NotImplementedException(); }
         public RecruitmentStatus GetRecruitmentStatus() { throw new NotImplementedException(); }
         public RecruitmentPolicy GetRecruitmentPolicy() { throw new NotImplementedException(); }
         public int GetLevel() { throw new NotImplementedException(); }

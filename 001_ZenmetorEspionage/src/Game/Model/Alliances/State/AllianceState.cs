@@ -9,8 +9,6 @@ namespace Zenmetor.Espionage.Game.Model.Alliances.State
     public class AllianceState
     {
         public string displayName;
-        public string description;
-        public string banner;
         public string leaderName;
         public int membersCount;
         public int funds;

@@ -9,7 +9,7 @@ namespace Zenmetor.Espionage.Game.Model.Alliances.State
     {
         public static List<string> SummaryAttributes()
         {
-            return new List<string> { "displayName", "description", "banner", "leaderName", "membersCount" };
+            return new List<string> { "displayName", "leaderName", "membersCount" };
         }
 
         public static List<string> BastionAttributes()
