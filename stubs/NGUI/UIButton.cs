@@ -1,4 +1,6 @@
 // Stand-in for NGUI's button: the views hold one; nothing here presses it.
-public class UIButton : UIWidget
+using UnityEngine;
+
+public class UIButton : MonoBehaviour
 {
 }
