@@ -1,0 +1,14 @@
+namespace Zenmetor.Espionage.UIIoC.Game.Common.Chat
+{
+  public class ChatGeneralPlayerInfoViewModel
+  {
+  }
+
+  public class ChatGeneralPlayerInfoView
+  {
+  }
+
+  public class ChatPlayerProfileControlItemView
+  {
+  }
+}
