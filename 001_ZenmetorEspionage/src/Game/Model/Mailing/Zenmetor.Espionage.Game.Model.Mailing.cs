@@ -1,0 +1,10 @@
+namespace Zenmetor.Espionage.Game.Model.Mailing
+{
+    public class GameMail
+    {
+    }
+
+    public class PvPReportMail
+    {
+    }
+}

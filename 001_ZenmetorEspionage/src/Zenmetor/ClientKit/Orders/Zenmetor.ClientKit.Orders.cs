@@ -1,0 +1,22 @@
+namespace Zenmetor.ClientKit.Orders
+{
+    public class Order
+    {
+    }
+
+    public class OrderResponse
+    {
+    }
+
+    public class DynamicProcessorContext
+    {
+    }
+
+    public class AbstractOperationsFactory
+    {
+    }
+
+    public class InstantOperationExecutor
+    {
+    }
+}
