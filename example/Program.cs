@@ -11,6 +11,7 @@ namespace Zenmetor.Example
 		{
 			SoundJob.Run();
 			OfferPanelsJob.Run();
+			ChatJob.Run();
 			AnalyticsJob.Run();
 			PurchaseReceiptsJob.Run();
 			AssetPackIndexJob.Run();

@@ -83,6 +83,39 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>
+		/// A new object with new components of the same types and copies of the children, held
+		/// inactive; each original is mapped to its copy.
+		/// </summary>
+		internal GameObject Copy(Dictionary<Object, Object> copies)
+		{
+			var copy = new GameObject(name);
+			copy._activeSelf = false;
+			copy.transform.localPosition = transform.localPosition;
+			copy.transform.localScale = transform.localScale;
+			copy.transform.localRotation = transform.localRotation;
+			copies[this] = copy;
+			copies[transform] = copy.transform;
+			foreach (var component in _components)
+			{
+				if (component != transform)
+				{
+					var copied = (Component) Activator.CreateInstance(component.GetType());
+					copied.gameObject = copy;
+					copy._components.Add(copied);
+					copies[component] = copied;
+				}
+			}
+			for (int i = 0; i < transform.childCount; i++)
+			{
+				var child = transform.GetChild(i).gameObject;
+				var childCopy = child.Copy(copies);
+				childCopy.transform.parent = copy.transform;
+				childCopy._activeSelf = child._activeSelf;
+			}
+			return copy;
+		}
+
 		internal void DestroyObject()
 		{
 			if (activeInHierarchy)

@@ -1,5 +1,6 @@
-// Stand-in for the Unity engine's Transform: the parent and children of a GameObject and its
-// position (translation only: nothing in these files rotates or scales).
+// Stand-in for the Unity engine's Transform: the parent and children of a GameObject, its
+// position, scale and rotation (positions are translated only: scale and rotation are held, not
+// applied).
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -36,6 +37,10 @@ namespace UnityEngine
 		}
 
 		public Vector3 localPosition { get; set; }
+
+		public Vector3 localScale { get; set; } = Vector3.one;
+
+		public Quaternion localRotation { get; set; } = Quaternion.identity;
 
 		public Vector3 position
 		{

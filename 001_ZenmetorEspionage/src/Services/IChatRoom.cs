@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Zenmetor.ClientKit.Chat;
 using Zenmetor.Espionage.Game.Model.Chat;
-using Zenmetor.Espionage.Game.Model.Leaderboards;
 using Zenmetor.Espionage.Game.Model.State.Activities;
 using Zenmetor.Janet.Collections.Generic;
 

@@ -1,9 +1,5 @@
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Espionage.Game.Model.Enums;
-using Zenmetor.Espionage.Game.Model.Enums.Inventory;
-using Zenmetor.Espionage.Game.Model.Reference.Rules;
-using Zenmetor.Espionage.Game.Model.Reference.StatSystem;
-using Zenmetor.Espionage.Game.Model.State.StatSystem;
 using UnityEngine;
 using Zenmetor.Janet.Collections.Generic;
 

@@ -1,9 +1,7 @@
 using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.Game.Model.Reference.Gear;
-using Zenmetor.Espionage.Game.Model.State.Real;
 using System;
 using Zenmetor.Espionage.Game.Model.State.Agents;
-using Zenmetor.Espionage.Game.Model.State.Gear;
 using Zenmetor.Janet.Collections.Generic;
 
 namespace Zenmetor.Espionage.UIIoC.Game.APDistribution

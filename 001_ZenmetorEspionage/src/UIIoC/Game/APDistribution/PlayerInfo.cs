@@ -1,14 +1,8 @@
-using Zenmetor.Espionage.Game.Localization;
-using Zenmetor.Espionage.Game.Model.Badges;
-using Zenmetor.Espionage.Game.Model.Battle;
 using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.Game.Model.Events;
 using Zenmetor.Espionage.Game.Model.Reference.Agents;
 using Zenmetor.Espionage.Game.Model.Reference.Prizes;
-using Zenmetor.Espionage.Game.Repositories;
-using Zenmetor.Espionage.Game.Repositories.Config;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;
-using Zenmetor.Espionage.UIIoC.Common.Repositories;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Espionage.UIIoC.Game.Agents;
 

@@ -1,4 +1,3 @@
-using Zenmetor.Espionage.Game.Model.Battle;
 using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.Game.Model.Reference.Agents;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
