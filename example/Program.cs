@@ -11,7 +11,10 @@ namespace Zenmetor.Example
 		{
 			SoundJob.Run();
 			OfferPanelsJob.Run();
+			OfferGroupsJob.Run();
+			NestedGridJob.Run();
 			ChatJob.Run();
+			AllianceDigestJob.Run();
 			AnalyticsJob.Run();
 			PurchaseReceiptsJob.Run();
 			AssetPackIndexJob.Run();

@@ -1,6 +1,4 @@
 using Zenmetor.Espionage.Game.Model.State.Notifications;
-using Zenmetor.Espionage.Game.Model.Reference.Bastions;
-using Zenmetor.Espionage.Game.Model.State.Alliances;
 using Zenmetor.Janet.Collections.Generic;
 using System;
 using Zenmetor.ClientKit.Notifications;
@@ -9,7 +7,6 @@ using Zenmetor.Espionage.Game.Model.Alliances.Rules;
 using Zenmetor.Espionage.Game.Model.Alliances.Terms;
 using Zenmetor.Espionage.Game.Model.Reference.Alliances;
 using Zenmetor.ClientKit.Operations;
-using Zenmetor.Espionage.Game.Model.Time;
 using Zenmetor.Espionage.Game.Model.Rules;
 
 namespace Zenmetor.Espionage.Services
