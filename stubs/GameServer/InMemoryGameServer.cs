@@ -1,5 +1,5 @@
 // Stand-in for the game server as the client's requests and orders reach it: the alliances, their
-// attributes and rosters are held in memory, and each request is answered when the operations
+// attributes and rosters, and the chat rooms the player joined are held in memory, and each request is answered when the operations
 // queue runs it, as a server's answer arrives after the request was sent.
 using System;
 using System.Collections.Generic;
@@ -22,6 +22,7 @@ namespace GameServer
 		private readonly IOperationsQueue _queue;
 		private readonly Dictionary<string, Dictionary<string, object>> _attributes = new Dictionary<string, Dictionary<string, object>>();
 		private readonly Dictionary<string, List<AllyState>> _rosters = new Dictionary<string, List<AllyState>>();
+		private readonly HashSet<string> _joinedRooms = new HashSet<string>();
 
 		/// <summary>
 		/// The server as the player with this id reaches it; its answers run on the queue.
@@ -106,6 +107,33 @@ namespace GameServer
 		}
 
 		/// <summary>
+		/// A message is taken only in a room the player joined.
+		/// </summary>
+		public IOperation SendRoomMessage(string roomName, GeneralMessage message, Action onResponse, Action onFail)
+		{
+			return Answer(() =>
+			{
+				if (_joinedRooms.Contains(roomName))
+				{
+					onResponse();
+				}
+				else
+				{
+					onFail();
+				}
+			});
+		}
+
+		public IOperation JoinRoom(string roomName, Action onJoined, Action onFailed)
+		{
+			return Answer(() =>
+			{
+				_joinedRooms.Add(roomName);
+				onJoined();
+			});
+		}
+
+		/// <summary>
 		/// An alliance order passes only when the player is in an alliance.
 		/// </summary>
 		public object Execute(Order order)
@@ -125,9 +153,7 @@ namespace GameServer
 		public IOperation FindPlayerByNickname(string playerNickname, Action<string> onResponse, Action onFail, Action noPlayerFound) { throw new NotImplementedException(); }
 		public IOperation FindPlayersByNicknameWindcard(string nicknameWildcard, int maxCapacity, Action<List<string>> onResponse, Action onFail) { throw new NotImplementedException(); }
 		public IOperation GetPlayersInRoom(string roomName, Action<List<PlayerShortcut>> onResponse, Action onFail) { throw new NotImplementedException(); }
-		public IOperation SendRoomMessage(string roomName, GeneralMessage message, Action onResponse, Action onFail) { throw new NotImplementedException(); }
 		public IOperation LeaveRoom(string roomName, Action onLeft, Action onFailed) { throw new NotImplementedException(); }
-		public IOperation JoinRoom(string roomName, Action onJoined, Action onFailed) { throw new NotImplementedException(); }
 		public IOperation GetPlayersGroups(List<string> playerIds, Action<List<zenmetor.Gluon.PlayerGroupMetaData>> onResponse, Action onFail) { throw new NotImplementedException(); }
 		public IOperation RequestAlliancesStateAttributes(List<string> allianceIds, List<string> attributesList, Action<LinqDictionary<string, LinqDictionary<string, object>>> onResponse, Action onFail, bool trackErrorByDefault) { throw new NotImplementedException(); }
 		public IOperation RequestPlayerAllyState(string allianceId, Action<AllyState> onResponse, Action onFail, bool trackErrorByDefault) { throw new NotImplementedException(); }
