@@ -14,6 +14,7 @@ namespace Zenmetor.Example
 			OfferGroupsJob.Run();
 			NestedGridJob.Run();
 			ChatJob.Run();
+			AllianceMailJob.Run();
 			AllianceDigestJob.Run();
 			AnalyticsJob.Run();
 			PurchaseReceiptsJob.Run();
