@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's GameObject: components, a transform, the active state with the
-// OnEnable/OnDisable messages, SendMessage and destruction.
+// OnEnable/OnDisable messages, SendMessage, the copy Instantiate makes, and destruction.
 using System;
 using System.Collections.Generic;
 using System.Reflection;

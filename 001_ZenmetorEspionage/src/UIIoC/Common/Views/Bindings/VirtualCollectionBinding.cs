@@ -8,7 +8,8 @@ namespace Zenmetor.Espionage.UIIoC.Common.Views.Bindings
 	/// Keeps one bound view per item of a collection and reuses views: a view no item needs is
 	/// unbound and kept for the next item, the factory makes one only when none is kept, placement
 	/// tells a view its index, and afterChange runs once the views follow the collection again.
-	/// Disposing stops following and removes every view.
+	/// Disposing stops following and removes every view. Every item gets a view: nothing in this
+	/// build clips items out of the scroll view.
 	/// </summary>
 	public static class VirtualCollectionBinding
 	{
