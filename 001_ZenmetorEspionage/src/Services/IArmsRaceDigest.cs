@@ -3,7 +3,6 @@ using Zenmetor.ClientKit.Operations;
 using Zenmetor.Espionage.Game.Model.Orders;
 using Zenmetor.Espionage.Game.Model.State.Infusions;
 using Zenmetor.Janet.Collections.Generic;
-using Zenmetor.ClientKit.State;
 using Zenmetor.Espionage.Game.Model.Infusions.Pushes;
 
 namespace Zenmetor.Espionage.Services

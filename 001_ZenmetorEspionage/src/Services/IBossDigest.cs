@@ -6,9 +6,7 @@ using Zenmetor.Espionage.Game.Model.Orders;
 using Zenmetor.Espionage.Game.Model.Reference.Prizes;
 using Zenmetor.Espionage.Game.Model.Reference.Infusions;
 using Zenmetor.Espionage.Game.Model.State.Infusions;
-using Zenmetor.Espionage.Game.Model.State.Quests;
 using Zenmetor.Janet.Collections.Generic;
-using Zenmetor.ClientKit.State;
 using Zenmetor.Espionage.Game.Model.Enums;
 
 namespace Zenmetor.Espionage.Services

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Zenmetor.ClientKit.Orders;
 using Zenmetor.ClientKit.Operations;
-using Zenmetor.Espionage.Game.Model.World;
-using Zenmetor.Espionage.Game.Model.Ids;
 
 namespace Zenmetor.Espionage.Game.Play
 {

@@ -7,4 +7,12 @@ namespace Zenmetor.Espionage.Game.Model.Orders
     {
         public ValidationResult result;
     }
+
+    public class LoadStateOrderResponse
+    {
+    }
+
+    public class ResyncOrderResponse
+    {
+    }
 }

@@ -61,6 +61,10 @@ namespace Zenmetor.Espionage.Game.Model.Warfare
     public class WarState
     {
     }
+
+    public class AllianceWarReward
+    {
+    }
 }
 namespace Zenmetor.Espionage.Game.Model.Terms
 {

@@ -1,5 +1,4 @@
 using System;
-using Iocx;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;
 
 namespace Zenmetor.Espionage.UIIoC.Game.APDistribution

@@ -1,11 +1,7 @@
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Espionage.Services;
 using Zenmetor.Espionage.Game.Model.Enums;
-using Zenmetor.Espionage.Game.Model.Reference.StatSystem;
-using Zenmetor.Espionage.Game.Model.State.Inventory;
 using Zenmetor.Espionage.Game.Model.Rules;
-using Zenmetor.Espionage.Game.Model.Enums.Inventory;
-using Zenmetor.Espionage.Game.Model.State.StatSystem;
 
 
 namespace Zenmetor.Espionage.UIIoC.Game.APDistribution

@@ -1,4 +1,3 @@
-using Zenmetor.Espionage.UIIoC.Common.View;
 using UnityEngine;
 
 namespace Zenmetor.Espionage.UIIoC.Game.APDistribution

@@ -1,16 +1,7 @@
 using System;
 using Zenmetor.Espionage.Services;
-using Zenmetor.Espionage.Game.Model.Species;
 using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.Game.Model.Rules;
-using Zenmetor.Espionage.Game.Model.State.Real;
-using Zenmetor.Common.Enums;
-using Zenmetor.Common.Calc.CoreStatCalcHash;
-using Zenmetor.Espionage.Game.Model.Reference.StatSystem;
-using Zenmetor.Espionage.Game.Model.State.StatSystem;
-using Zenmetor.Espionage.Game.Model.Logic.Rules;
-using Zenmetor.Espionage.Game.Model.Logic.Rules.StatSystem;
-using Zenmetor.Common.Calc;
 
 namespace Zenmetor.Espionage.UIIoC.Game.APDistribution
 {

@@ -39,4 +39,8 @@ namespace Zenmetor.Espionage.UIIoC.Game.APDistribution
     public class InGameStatView
     {
     }
+
+    public class AgentItemView
+    {
+    }
 }

@@ -1,4 +1,3 @@
-using Zenmetor.Espionage.Game.Common.Domain;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using UnityEngine;
 

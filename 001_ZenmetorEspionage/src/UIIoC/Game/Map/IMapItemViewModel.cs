@@ -1,6 +1,3 @@
-using Zenmetor.Espionage.Client.Server.Messages.ClientToServer;
-using Zenmetor.Espionage.Game.Commands.Pve;
-using Zenmetor.Espionage.Game.Commands.World;
 using Zenmetor.Espionage.Game.Model;
 using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.Game.Model.Reference;

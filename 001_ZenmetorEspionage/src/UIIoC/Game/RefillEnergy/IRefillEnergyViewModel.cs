@@ -1,6 +1,5 @@
 using System;
 using Zenmetor.Espionage.Game.Model.Enums;
-using Zenmetor.Espionage.Game.Model.Reference.Ingredients;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 

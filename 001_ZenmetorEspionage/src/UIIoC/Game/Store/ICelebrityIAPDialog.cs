@@ -1,6 +1,5 @@
 using System;
 using Zenmetor.Espionage.Game.Model.Reference.Items;
-using Zenmetor.Espionage.Game.Model.Reference.Rewards;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Espionage.Game.Model.Enums;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Zenmetor.ClientKit.View;
 using Zenmetor.Espionage.Game.Model.Tutorial.Enums;
 using Zenmetor.Espionage.Game.Model.Rules;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;

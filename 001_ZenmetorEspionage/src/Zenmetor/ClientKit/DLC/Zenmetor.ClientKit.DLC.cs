@@ -3,4 +3,8 @@ namespace Zenmetor.ClientKit.DLC
     public interface IAssetProgress
     {
     }
+
+    public interface IAssetsDownloading
+    {
+    }
 }

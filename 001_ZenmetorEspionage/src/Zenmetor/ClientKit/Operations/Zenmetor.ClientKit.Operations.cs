@@ -7,4 +7,8 @@ namespace Zenmetor.ClientKit.Operations
     public class WaitOperation
     {
     }
+
+    public interface IDelegateOperation
+    {
+    }
 }

@@ -5,4 +5,8 @@ namespace Zenmetor.Espionage.Game.Model.Reference.Infusions
     public class InfusionRef : EntityRef
     {
     }
+
+    public class InfusionTauntRef
+    {
+    }
 }

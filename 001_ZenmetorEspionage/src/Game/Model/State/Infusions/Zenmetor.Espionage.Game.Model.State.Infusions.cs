@@ -11,4 +11,20 @@ namespace Zenmetor.Espionage.Game.Model.State.Infusions
     public class InfusionState
     {
     }
+
+    public class ArmsRaceDonateItemInfo
+    {
+    }
+
+    public class InfusionInfo
+    {
+    }
+
+    public class InfusionLeaderboardItem
+    {
+    }
+
+    public class InfusionLogItem
+    {
+    }
 }

@@ -3,7 +3,6 @@ using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.Game.Model.Reference.Agents;
 using Zenmetor.Espionage.Game.Model.Reference.Prizes;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;
-using Zenmetor.Espionage.UIIoC.Common.Repositories;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 
 namespace Zenmetor.Espionage.UIIoC.Game.APDistribution.BadgesSelection {

@@ -1,5 +1,4 @@
 using System;
-using Zenmetor.Espionage.Game.Model.Battle;
 using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.Game.Model.Events;
 using Zenmetor.Espionage.Game.Model.Reference.Agents;

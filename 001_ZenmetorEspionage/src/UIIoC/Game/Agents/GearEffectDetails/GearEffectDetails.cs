@@ -1,9 +1,7 @@
 using System;
-using Zenmetor.Espionage.Game.Model.Battle;
 using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
-using Zenmetor.Espionage.UIIoC.Common.Views.Animation;
 using Zenmetor.Espionage.UIIoC.Game.Agents;
 
 namespace Zenmetor.Espionage.UIIoC.Game.Agents.GearEffectDetails {

@@ -1,6 +1,4 @@
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
-using Zenmetor.Espionage.Game.Controller;
-using Zenmetor.Espionage.Game.Controller.IoC;
 using Zenmetor.Espionage.Game.Model.Warfare;
 
 namespace Zenmetor.Espionage.UIIoC.Game.AllianceNew.AllianceBastion

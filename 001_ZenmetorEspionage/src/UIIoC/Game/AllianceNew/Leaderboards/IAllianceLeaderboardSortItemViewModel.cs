@@ -1,8 +1,5 @@
-using Zenmetor.Espionage.Game.Controller;
-using Zenmetor.Espionage.Game.Controller.IoC;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Espionage.Game.Model.Reference.Alliances;
-using Zenmetor.Espionage.UIIoC.Common.UIResources;
 
 namespace Zenmetor.Espionage.UIIoC.Game.AllianceNew.Leaderboards
 {

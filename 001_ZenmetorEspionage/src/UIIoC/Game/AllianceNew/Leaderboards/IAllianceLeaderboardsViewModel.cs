@@ -1,11 +1,7 @@
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
-using Zenmetor.Espionage.Game.Controller;
-using Zenmetor.Espionage.Game.Controller.IoC;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;
 using Zenmetor.Espionage.Game.Model.Reference.Leaderboards;
 using Zenmetor.Espionage.Services;
-using Zenmetor.Espionage.UIIoC.Game.AllianceNew.Shared;
-using Zenmetor.Espionage.UIIoC.Common.UIResources;
 
 namespace Zenmetor.Espionage.UIIoC.Game.AllianceNew.Leaderboards
 {

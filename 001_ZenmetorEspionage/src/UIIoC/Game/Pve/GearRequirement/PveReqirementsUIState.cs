@@ -1,6 +1,4 @@
 using Zenmetor.Espionage.UIIoC.Common.Fsm;
-using Zenmetor.Espionage.UIIoC.Game.Gear.Revive;
-using Zenmetor.Espionage.UIIoC.Game.Gear.Shop;
 
 namespace Zenmetor.Espionage.UIIoC.Game.Pve.GearRequirement
 {

@@ -1,4 +1,3 @@
-using Zenmetor.Espionage.Game.Model.Reference.Ingredients;
 using Zenmetor.Espionage.Game.Model.Reference.Pvp;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;

@@ -1,4 +1,3 @@
-using Zenmetor.Espionage.UIIoC.Common.Mediator;
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 
 namespace Zenmetor.Espionage.UIIoC.Game.Pvp.StepCards {

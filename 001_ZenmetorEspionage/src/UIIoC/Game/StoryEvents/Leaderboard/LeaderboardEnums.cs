@@ -1,5 +1,4 @@
 using Zenmetor.ClientKit.Notifications;
-using Zenmetor.Espionage.Game.Model.API;
 using Zenmetor.Espionage.Game.Model.Reference.StoryEvents;
 using Zenmetor.Espionage.Game.Model.State.StoryEvents;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;

@@ -1,5 +1,4 @@
 using System;
-using Zenmetor.ClientKit.ServiceLocator;
 using Zenmetor.Espionage.Game.Model.Reference.StoryEvents;
 using Zenmetor.Espionage.Game.Model.State.StoryEvents;
 using Zenmetor.Espionage.UIIoC.Common.Fsm;

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.Enums
+{
+    public class AnalyticSinkInfo
+    {
+    }
+}

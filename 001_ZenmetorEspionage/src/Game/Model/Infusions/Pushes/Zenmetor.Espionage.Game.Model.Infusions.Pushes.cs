@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.Infusions.Pushes
+{
+    public class BossProgressPush
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.Game.Model.State.Mentors
+{
+    public class MentorState
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.UIIoC.Game.APDistribution.BadgesSelection
+{
+    public class BadgesSelectionItemView
+    {
+    }
+}

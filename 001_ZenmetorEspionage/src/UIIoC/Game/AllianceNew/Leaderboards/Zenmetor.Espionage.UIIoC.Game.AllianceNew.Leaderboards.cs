@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.UIIoC.Game.AllianceNew.Leaderboards
+{
+    public class AllianceLeaderboardSortItemView
+    {
+    }
+}

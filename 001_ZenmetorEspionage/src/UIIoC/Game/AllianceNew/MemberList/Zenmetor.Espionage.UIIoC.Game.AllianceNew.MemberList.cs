@@ -1,0 +1,10 @@
+namespace Zenmetor.Espionage.UIIoC.Game.AllianceNew.MemberList
+{
+    public class MemberView
+    {
+    }
+
+    public class RankedGroupView
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.UIIoC.Game.Bank
+{
+    public class BankIAPBundleItemView
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace Zenmetor.Espionage.UIIoC.Game.ClassShop
+{
+    public class ClassShopGearItemView
+    {
+    }
+
+    public class PlayerClassAbilityItemView
+    {
+    }
+
+    public class SelectablePlayerClassItemView
+    {
+    }
+}

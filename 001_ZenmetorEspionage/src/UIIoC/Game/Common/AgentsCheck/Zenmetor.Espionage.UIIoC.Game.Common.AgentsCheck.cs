@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.UIIoC.Game.Common.AgentsCheck
+{
+    public class AgentCheckInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.UIIoC.Game.Common.Mailbox
+{
+    public class MailboxItemView
+    {
+    }
+}

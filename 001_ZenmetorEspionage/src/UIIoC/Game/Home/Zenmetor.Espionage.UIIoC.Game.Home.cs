@@ -1,0 +1,14 @@
+namespace Zenmetor.Espionage.UIIoC.Game.Home
+{
+    public class HomeItem
+    {
+    }
+
+    public interface IHomeItemViewModel
+    {
+    }
+
+    public class HomePlate
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace Zenmetor.Espionage.UIIoC.Game.Map
+{
+    public class Map
+    {
+    }
+
+    public class MapItemView
+    {
+    }
+
+    public class MapSecretOperationItemView
+    {
+    }
+}

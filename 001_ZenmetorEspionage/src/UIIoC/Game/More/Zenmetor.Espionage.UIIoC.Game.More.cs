@@ -1,0 +1,6 @@
+namespace Zenmetor.Espionage.UIIoC.Game.More
+{
+    public class MoreItem
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zenmetor.Espionage.UIIoC.Game.Pve.SecretOperation
+{
+    public class PveMissionItemView
+    {
+    }
+
+    public class SecretOperationResultView
+    {
+    }
+}

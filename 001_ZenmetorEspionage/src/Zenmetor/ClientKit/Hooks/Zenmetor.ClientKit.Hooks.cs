@@ -1,0 +1,6 @@
+namespace Zenmetor.ClientKit.Hooks
+{
+    public class HookingContext
+    {
+    }
+}

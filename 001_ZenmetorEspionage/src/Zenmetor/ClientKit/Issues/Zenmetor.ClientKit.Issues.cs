@@ -1,0 +1,6 @@
+namespace Zenmetor.ClientKit.Issues
+{
+    public class Issue
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.DI
+{
+    public class Container
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.IAP
+{
+    public interface IIAPProduct
+    {
+    }
+}
