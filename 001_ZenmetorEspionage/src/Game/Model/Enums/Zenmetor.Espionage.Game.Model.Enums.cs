@@ -1,5 +1,9 @@
 namespace Zenmetor.Espionage.Game.Model.Enums
 {
+    public class AnalyticItemInfo
+    {
+    }
+
     public class AnalyticSinkInfo
     {
     }

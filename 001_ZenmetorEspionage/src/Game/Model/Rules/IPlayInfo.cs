@@ -9,7 +9,6 @@ using Zenmetor.Espionage.Game.Model.Effects;
 using Zenmetor.Espionage.Game.Model.Enums;
 using Zenmetor.Espionage.Game.Model.Gear;
 using Zenmetor.Espionage.Game.Model.Infusions;
-using Zenmetor.Espionage.Game.Model.Items;
 using Zenmetor.Espionage.Game.Model.Mailing;
 using Zenmetor.Espionage.Game.Model.Prizes;
 using Zenmetor.Espionage.Game.Model.Pve;

@@ -1,6 +1,0 @@
-namespace Zenmetor.Espionage.Game.Model.Items
-{
-    public class AnalyticItemInfo
-    {
-    }
-}

@@ -1,0 +1,10 @@
+namespace Zenmetor.Espionage.Services.Analytics
+{
+    public class AnalyticsContext
+    {
+    }
+
+    public class AnalyticsData
+    {
+    }
+}
