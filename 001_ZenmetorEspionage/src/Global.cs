@@ -1,3 +1,7 @@
 public class UIAnimationCurvesBase
 {
 }
+
+public class AppInput
+{
+}

@@ -2,6 +2,7 @@ using System;
 
 using Zenmetor.Espionage.UIIoC.Common.ViewModels;
 using Zenmetor.Espionage.Game.Model.Enums;
+using Zenmetor.Espionage.Game.Model.Prizes;
 
 namespace Zenmetor.Espionage.UIIoC.Game.Boss
 {

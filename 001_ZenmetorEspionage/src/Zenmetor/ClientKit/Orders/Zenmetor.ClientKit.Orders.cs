@@ -19,4 +19,20 @@ namespace Zenmetor.ClientKit.Orders
     public class InstantOperationExecutor
     {
     }
+
+    public class Step
+    {
+    }
+
+    public class Target
+    {
+    }
+
+    public class PipelineStepsFactory
+    {
+    }
+
+    public class TargetsFactory
+    {
+    }
 }
