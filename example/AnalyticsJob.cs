@@ -13,7 +13,7 @@ using Tracker = Zenmetor.Plugins.AStats.Nanigans;
 
 namespace Zenmetor.Example
 {
-	/// <summary>Job 8: analytics on the play rules' events; the install flag of the first run.</summary>
+	/// <summary>Job 8: analytics on the play rules' events; the install event of the first run and a purchase.</summary>
 	public static class AnalyticsJob
 	{
 		private const string InstallKey = "com.zenmetor.nanigans.install";
@@ -33,8 +33,13 @@ namespace Zenmetor.Example
 			Console.WriteLine("after FinalDialog and a purchase, events sent: " + string.Join("; ", Tracker.sent));
 
 			Console.WriteLine("install flag before Init: " + PlayerPrefs.HasKey(InstallKey));
-			Nanigans.Init("example-app");
+			Tracker.sent.Clear();
+			Nanigans.Init("example-app", "u7");
 			Console.WriteLine("install flag after Init: " + PlayerPrefs.HasKey(InstallKey));
+			Console.WriteLine("Init sent, for app " + Tracker.fbAppId + ": " + string.Join("; ", Tracker.sent));
+			Tracker.sent.Clear();
+			Nanigans.TrackPurchase("iap.gold.small", 499);
+			Console.WriteLine("TrackPurchase sent: " + string.Join("; ", Tracker.sent));
 		}
 	}
 }

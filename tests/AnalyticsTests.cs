@@ -45,11 +45,13 @@ namespace Zenmetor.Tests
 		}
 
 		[Fact]
-		public void FirstInitSavesTheInstallFlag()
+		public void FirstInitSavesTheInstallFlagAndSendsTheInstallEvent()
 		{
 			Assert.False(PlayerPrefs.HasKey("com.zenmetor.nanigans.install"));
-			Nanigans.Init("app");
+			Nanigans.Init("app", "u7");
 			Assert.True(PlayerPrefs.HasKey("com.zenmetor.nanigans.install"));
+			Assert.Equal("app", Tracker.fbAppId);
+			Assert.Contains("track install main for u7 []", Tracker.sent);
 		}
 	}
 }

@@ -139,14 +139,14 @@ namespace Zenmetor
 		#region Privates (Native Calls)
 
 		/// <summary>
-		/// These native hooks return immediately, so every tracking call currently has no effect.
+		/// These native hooks hand their arguments on to the Nanigans library.
 		/// </summary>
 		private static void Nanigans_trackEvent(string uid, string type, string name, string[] keys, string[] values) {
-			return;
+			Zenmetor.Plugins.AStats.Nanigans.TrackEvent(uid, type, name, keys, values);
 		}	
 		
 		private static void Nanigans_setFbAppId(string fbAppId) {
-			return;
+			Zenmetor.Plugins.AStats.Nanigans.SetFbAppId(fbAppId);
 		}
 		#endregion
 	}
