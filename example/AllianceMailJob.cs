@@ -13,7 +13,7 @@ namespace Zenmetor.Example
 	/// <summary>Job 6: the alliance mail screen with its alliance info panel.</summary>
 	public static class AllianceMailJob
 	{
-		public static AllianceMailView MailScreen()
+		private static AllianceMailView MailScreen()
 		{
 			var screen = new GameObject("AllianceMail");
 			var view = screen.AddComponent<AllianceMailView>();

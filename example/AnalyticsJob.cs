@@ -4,11 +4,8 @@ using Zenmetor.Espionage.Configuration;
 using Zenmetor.Espionage.Game.Model.Reference.Game;
 using Zenmetor.Espionage.Game.Model.Reference.Items;
 using Zenmetor.Espionage.Game.Model.Rules;
-using Zenmetor.Espionage.Game.Model.State;
 using Zenmetor.Espionage.Game.Model.Tutorial.Enums;
-using Zenmetor.Espionage.Game.Model.Tutorial.State;
 using Zenmetor.Espionage.Services;
-using Zenmetor.Janet.Collections.Generic;
 using Tracker = Zenmetor.Plugins.AStats.Nanigans;
 
 namespace Zenmetor.Example
@@ -22,7 +19,6 @@ namespace Zenmetor.Example
 		{
 			Program.Section("8. Analytics");
 			var playRules = new PlayRules(new GameRef(), null, null, null, null, null);
-			playRules.SetPlayState(new PlayState { tutorial = new TutorialState(), purchasedIAPs = new LinqList<IAPRef>() });
 			// The game-server port is handed on to the service but not reached by it.
 			new NanigansService(playRules, null, new NanigansCfg()).Init();
 

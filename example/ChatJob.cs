@@ -25,7 +25,7 @@ namespace Zenmetor.Example
 			room.Join(chatService.SetCurrentRoom, () => Console.WriteLine("join failed"), () => Console.WriteLine("room disabled"));
 			queue.Execute();
 
-			var view = Panel(60f);
+			var view = Panel();
 			view.viewModel = new ChatViewModel(chatService);
 			room.SendMessage("hello", () => Console.WriteLine("the server took \"hello\""), () => Console.WriteLine("send failed"));
 			queue.Execute();
@@ -42,14 +42,14 @@ namespace Zenmetor.Example
 		}
 
 		/// <summary>
-		/// The panel as its prefab holds it: a scroll view clipping rows of 60 to the given height,
+		/// The panel as its prefab holds it: a scroll view clipping rows of 60 to a height of 60,
 		/// its grid, and an inactive item template with its label.
 		/// </summary>
-		public static ChatView Panel(float clipHeight)
+		private static ChatView Panel()
 		{
 			var view = new GameObject("Chat").AddComponent<ChatView>();
 			view.ScrollView = Program.Child<UIVirtualScrollView>(view.gameObject, "Scroll View");
-			view.ScrollView.gameObject.AddComponent<UIPanel>().baseClipRegion = new Vector4(0f, -clipHeight / 2f, 400f, clipHeight);
+			view.ScrollView.gameObject.AddComponent<UIPanel>().baseClipRegion = new Vector4(0f, -30f, 400f, 60f);
 			view.Grid = Program.Child<UIVirtualGrid>(view.ScrollView.gameObject, "Grid");
 			view.Grid.cellHeight = 60f;
 			view.TemplateItem = Program.Child<ChatItemView>(view.gameObject, "Item");

@@ -10,7 +10,7 @@ namespace Zenmetor.Example
 	/// <summary>Job 3: the gizmo group, one row view per refill or recombinator.</summary>
 	public static class OfferGroupsJob
 	{
-		public static OfferGizmoGroupView GizmoGroup()
+		private static OfferGizmoGroupView GizmoGroup()
 		{
 			var group = new GameObject("Gizmos").AddComponent<OfferGizmoGroupView>();
 			group.BoundsWidget = Program.Child<UIWidget>(group.gameObject, "Bounds");
@@ -24,7 +24,7 @@ namespace Zenmetor.Example
 			return group;
 		}
 
-		public static OfferGizmoGroupViewModel GizmoGroupModel(IDictionary<StoreItemRef, int> refills, IDictionary<RecombinatorRef, int> recombinators)
+		private static OfferGizmoGroupViewModel GizmoGroupModel(IDictionary<StoreItemRef, int> refills, IDictionary<RecombinatorRef, int> recombinators)
 		{
 			return new OfferGizmoGroupViewModel(refills, recombinators,
 				(item, amount) => new OfferRefillViewModel(item, amount),

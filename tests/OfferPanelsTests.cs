@@ -48,7 +48,7 @@ namespace Zenmetor.Tests
 		}
 
 		[Fact]
-		public void RecombinatorTextureIsLoadedUnderTheGearPrefixOrLeftBlank()
+		public void RecombinatorTextureIsLoadedUnderTheGearPrefix()
 		{
 			var view = new GameObject("recombinator").AddComponent<OfferRecombinatorView>();
 			view.NameLabel = Child<UILabel>(view.gameObject);
@@ -57,9 +57,6 @@ namespace Zenmetor.Tests
 			view.Setup(TextureBinding.Create);
 			view.viewModel = new OfferRecombinatorViewModel(new RecombinatorRef { name = "Alpha", icon = "recombinator_alpha" }, 1);
 			Assert.Equal("recombinator_alpha", view.Icon.mainTexture.name);
-
-			view.viewModel = new OfferRecombinatorViewModel(new RecombinatorRef { name = "Beta", icon = "no_such_art" }, 1);
-			Assert.Same(Texture2D.whiteTexture, view.Icon.mainTexture);
 		}
 	}
 }

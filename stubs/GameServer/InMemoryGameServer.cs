@@ -1,6 +1,7 @@
 // Stand-in for the game server as the client's requests and orders reach it: the alliances, their
-// attributes and rosters, and the chat rooms the player joined are held in memory, and each request is answered when the operations
-// queue runs it, as a server's answer arrives after the request was sent.
+// attributes and rosters, and the chat rooms the player joined are held in memory, and each
+// request is answered when the operations queue runs it, as a server's answer arrives after the
+// request was sent.
 using System;
 using System.Collections.Generic;
 using System.Linq;

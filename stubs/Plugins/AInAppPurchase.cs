@@ -69,7 +69,9 @@ namespace Zenmetor.Plugins.AInAppPurchase
 		public static void CompletePurchase(Receipt receipt)
 		{
 			if (ReceiptReceived != null)
+			{
 				ReceiptReceived(null, new ReceiptReceivedEventArgs { Receipt = receipt, ResponseOrigin = ResponseOrigin.PURCHASE });
+			}
 		}
 	}
 }

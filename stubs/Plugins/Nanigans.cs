@@ -23,7 +23,9 @@ namespace Zenmetor.Plugins.AStats
 		{
 			var parameters = new List<string>();
 			for (int i = 0; keys != null && i < keys.Length; i++)
+			{
 				parameters.Add(keys[i] + "=" + values[i]);
+			}
 			Send("track " + type + " " + name + " for " + uid + " [" + string.Join(", ", parameters) + "]");
 		}
 

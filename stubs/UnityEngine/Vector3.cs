@@ -50,7 +50,7 @@ namespace UnityEngine
 
 		public override string ToString()
 		{
-			return "(" + x + ", " + y + ", " + z + ")";
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "({0}, {1}, {2})", x, y, z);
 		}
 	}
 }

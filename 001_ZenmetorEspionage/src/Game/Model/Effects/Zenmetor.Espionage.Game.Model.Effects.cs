@@ -1,3 +1,5 @@
+using Zenmetor.ClientKit.Reference;
+
 namespace Zenmetor.Espionage.Game.Model.Effects
 {
     public class EffectContributor
@@ -6,5 +8,12 @@ namespace Zenmetor.Espionage.Game.Model.Effects
 
     public class EffectsStack
     {
+    }
+
+    public class EffectRules
+    {
+        public EffectRules(IReference reference, ISeedProvider seedProvider)
+        {
+        }
     }
 }

@@ -1,9 +1,8 @@
-using Zenmetor.ClientKit.Orders;
 using Zenmetor.Espionage.Game.Model.Terms;
 
 namespace Zenmetor.Espionage.Game.Model.Orders
 {
-    public class ValidatedResponse : OrderResponse
+    public class ValidatedResponse
     {
         public ValidationResult result;
     }

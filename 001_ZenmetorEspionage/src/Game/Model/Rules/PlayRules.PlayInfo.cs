@@ -67,21 +67,25 @@ namespace Zenmetor.Espionage.Game.Model.Rules
             state = playState;
             Action handlers = _onSomeStateChanged.Raise();
             if (handlers != null)
+            {
                 handlers();
+            }
         }
 
         public void SetTutorialStep(TutorialStep step)
         {
-            GetTutorialState().step = step;
             if (OnTutorialStepChanged != null)
+            {
                 OnTutorialStepChanged(step);
+            }
         }
 
         public void RecordIAPPurchase(IAPRef iapRef)
         {
-            state.purchasedIAPs.Add(iapRef);
             if (OnIAPPurchased != null)
+            {
                 OnIAPPurchased(iapRef);
+            }
         }
 
         /// <summary>
@@ -127,16 +131,6 @@ namespace Zenmetor.Espionage.Game.Model.Rules
         public string GetCurrentPlayerBadgeId()
         {
             return state.playerBadgeId;
-        }
-
-        public TutorialState GetTutorialState()
-        {
-            return state.tutorial;
-        }
-
-        public TutorialStep GetTutorialStep()
-        {
-            return GetTutorialState().step;
         }
 
         /// <summary>
@@ -557,6 +551,8 @@ namespace Zenmetor.Espionage.Game.Model.Rules
         public string GetFacilityBonusDescription(FacilityRef facilityRef, int rank) { throw new NotImplementedException(); }
         public string GetEffectsDescription(string template, LinqList<EffectRef> effects, int rank) { throw new NotImplementedException(); }
         public IExclusionInfo GetExclusions() { throw new NotImplementedException(); }
+        public TutorialState GetTutorialState() { throw new NotImplementedException(); }
+        public TutorialStep GetTutorialStep() { throw new NotImplementedException(); }
         public bool IsFUEComplete() { throw new NotImplementedException(); }
         public LinqDictionary<SeasonRef, SeasonRewards> GetGrantedSeasonsRewards() { throw new NotImplementedException(); }
         public string GetEntityRarity(string entityRefId) { throw new NotImplementedException(); }

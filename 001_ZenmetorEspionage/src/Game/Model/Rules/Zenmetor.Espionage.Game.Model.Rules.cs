@@ -111,4 +111,19 @@ namespace Zenmetor.Espionage.Game.Model.Rules
     public class PveRules
     {
     }
+
+    public class StoryEventRules
+    {
+        public StoryEventRules(IPlayInfo playInfo, Zenmetor.ClientKit.Reference.IReference reference)
+        {
+        }
+    }
+
+    public class TutorialRules
+    {
+        public TutorialRules(IPlayInfo playInfo, Zenmetor.Espionage.Game.Model.Tutorial.Exclusions.IExclusionInfo exclusions, System.Action playHavenTutorialEnd,
+            Zenmetor.Espionage.UIIoC.Game.CVA.WatchPromoVideoAction watchVideo, Zenmetor.Espionage.UIIoC.Game.CVA.IsCvaAvailablePredicate canWatchVideo)
+        {
+        }
+    }
 }

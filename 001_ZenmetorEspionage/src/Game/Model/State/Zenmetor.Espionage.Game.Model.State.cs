@@ -1,6 +1,4 @@
-using Zenmetor.Espionage.Game.Model.Reference.Items;
 using Zenmetor.Espionage.Game.Model.State.Teams;
-using Zenmetor.Espionage.Game.Model.Tutorial.State;
 using Zenmetor.Janet.Collections.Generic;
 
 namespace Zenmetor.Espionage.Game.Model.State
@@ -18,7 +16,5 @@ namespace Zenmetor.Espionage.Game.Model.State
         public LinqList<TeamPreset> teamPresets;
         public int activeTeamPreset;
         public string playerBadgeId;
-        public TutorialState tutorial;
-        public LinqList<IAPRef> purchasedIAPs;
     }
 }

@@ -21,7 +21,10 @@ namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
 
         protected virtual void OnDestroyed()
         {
-            if (onDestroyed != null) onDestroyed();
+            if (onDestroyed != null)
+            {
+                onDestroyed();
+            }
         }
 
         protected IReadableValue<T> Cache<T>(Func<T> read, [CallerMemberName] string property = null)
@@ -60,7 +63,7 @@ namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
             }
         }
 
-        private class CachedValue<T> : IReadableValue<T>, ISignallable
+        private class CachedValue<T> : ValueHolder<T>, ISignallable
         {
             private readonly Func<T> _read;
 
@@ -70,16 +73,9 @@ namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
                 value = read();
             }
 
-            public event Action onValueChanged;
-
-            public T value { get; private set; }
-
             public void SignalIfChanged()
             {
-                T next = _read();
-                if (EqualityComparer<T>.Default.Equals(next, value)) return;
-                value = next;
-                if (onValueChanged != null) onValueChanged();
+                value = _read();
             }
         }
 

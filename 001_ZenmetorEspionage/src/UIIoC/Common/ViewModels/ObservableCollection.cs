@@ -26,7 +26,10 @@ namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
             {
                 T oldItem = _items[index];
                 _items[index] = value;
-                if (ItemReplaced != null) ItemReplaced(oldItem, value, index);
+                if (ItemReplaced != null)
+                {
+                    ItemReplaced(oldItem, value, index);
+                }
                 OnChanged();
             }
         }
@@ -34,7 +37,10 @@ namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
         public void Add(T item)
         {
             _items.Add(item);
-            if (ItemAdded != null) ItemAdded(item, _items.Count - 1);
+            if (ItemAdded != null)
+            {
+                ItemAdded(item, _items.Count - 1);
+            }
             OnChanged();
         }
 
@@ -42,14 +48,20 @@ namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
         {
             T item = _items[index];
             _items.RemoveAt(index);
-            if (ItemRemoved != null) ItemRemoved(item, index);
+            if (ItemRemoved != null)
+            {
+                ItemRemoved(item, index);
+            }
             OnChanged();
         }
 
         public void Clear()
         {
             _items.Clear();
-            if (ContentsReset != null) ContentsReset();
+            if (ContentsReset != null)
+            {
+                ContentsReset();
+            }
             OnChanged();
         }
 
@@ -65,7 +77,10 @@ namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
 
         private void OnChanged()
         {
-            if (Changed != null) Changed();
+            if (Changed != null)
+            {
+                Changed();
+            }
         }
     }
 }

@@ -18,10 +18,14 @@ namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
             set
             {
                 if (EqualityComparer<T>.Default.Equals(_value, value))
+                {
                     return;
+                }
                 _value = value;
                 if (onValueChanged != null)
+                {
                     onValueChanged();
+                }
             }
         }
     }

@@ -17,9 +17,15 @@ namespace Zenmetor.Espionage.UIIoC.Common.Views
             get { return _viewModel; }
             set
             {
-                if (_viewModel != null) Unwire();
+                if (_viewModel != null)
+                {
+                    Unwire();
+                }
                 _viewModel = value;
-                if (_viewModel != null) Wire();
+                if (_viewModel != null)
+                {
+                    Wire();
+                }
             }
         }
 

@@ -1,6 +1,6 @@
 namespace Zenmetor.Espionage.UIIoC.Game.FactionSelection
 {
-    public class FactionView
-    {
-    }
+	public class FactionView
+	{
+	}
 }

@@ -1,6 +1,6 @@
 namespace Zenmetor.Espionage.UIIoC.Game.Factions
 {
-    public class FactionItemView
-    {
-    }
+	public class FactionItemView
+	{
+	}
 }

@@ -1,6 +1,6 @@
 namespace Zenmetor.Espionage.UIIoC.Game.Gear
 {
-    public class GearShopItemView
-    {
-    }
+	public class GearShopItemView
+	{
+	}
 }

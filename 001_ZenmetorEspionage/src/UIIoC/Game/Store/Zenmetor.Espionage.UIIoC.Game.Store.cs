@@ -1,10 +1,10 @@
 namespace Zenmetor.Espionage.UIIoC.Game.Store
 {
-    public class CelebrityIAPRewardItemView
-    {
-    }
+	public class CelebrityIAPRewardItemView
+	{
+	}
 
-    public class StoreItem
-    {
-    }
+	public class StoreItem
+	{
+	}
 }

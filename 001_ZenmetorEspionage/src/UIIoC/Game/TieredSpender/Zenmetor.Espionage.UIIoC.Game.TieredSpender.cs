@@ -1,6 +1,6 @@
 namespace Zenmetor.Espionage.UIIoC.Game.TieredSpender
 {
-    public interface IRewardInfo
-    {
-    }
+	public interface IRewardInfo
+	{
+	}
 }

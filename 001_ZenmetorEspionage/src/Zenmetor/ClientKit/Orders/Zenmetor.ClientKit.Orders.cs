@@ -4,10 +4,6 @@ namespace Zenmetor.ClientKit.Orders
     {
     }
 
-    public class OrderResponse
-    {
-    }
-
     public class DynamicProcessorContext
     {
     }

@@ -21,10 +21,6 @@ namespace Zenmetor.Espionage.Game.Model.Alliances.Rules
     public class AllianceRules : IAllianceInfo
     {
         private readonly AllianceState _state;
-        private readonly IReference _reference;
-        private ITimeProvider _timeProvider;
-        private IOrderLogger _logger;
-        private EffectRules _effectRules;
 
         public event Action<String> OnStructureUpgradeDone;
         public event Action OnStateChanged;
@@ -33,22 +29,18 @@ namespace Zenmetor.Espionage.Game.Model.Alliances.Rules
         public AllianceRules(AllianceState state, IReference reference)
         {
             _state = state;
-            _reference = reference;
         }
 
         public void SetTimeProvider(ITimeProvider timeProvider)
         {
-            _timeProvider = timeProvider;
         }
 
         public void SetLogger(IOrderLogger logger)
         {
-            _logger = logger;
         }
 
         public void SetEffectRules(EffectRules effectRules)
         {
-            _effectRules = effectRules;
         }
 
         public AllianceState GetState()

@@ -50,7 +50,10 @@ namespace Zenmetor.Espionage.UIIoC.Common.Views.Bindings
 
 		public void Dispose()
 		{
-			if (_unsubscribe != null) _unsubscribe();
+			if (_unsubscribe != null)
+			{
+				_unsubscribe();
+			}
 			_unsubscribe = null;
 		}
 

@@ -12,17 +12,8 @@ namespace Zenmetor.Espionage.UIIoC.Game.Alliance.MailMessage
 	/// </summary>
 	public class MailMessageViewModel : BaseViewModel, IMailMessageViewModel
 	{
-		private readonly List<GameMail> _gameMail;
-		private readonly IMailbox _mailbox;
-		private readonly EnableScreenCommand _enableScreenCommand;
-		private readonly Action _onExit;
-
 		public MailMessageViewModel(List<GameMail> gameMail, IMailbox mailbox, EnableScreenCommand enableScreenCommand, Action onExit)
 		{
-			_gameMail = gameMail;
-			_mailbox = mailbox;
-			_enableScreenCommand = enableScreenCommand;
-			_onExit = onExit;
 		}
 
 		// No job in this build reaches these members.

@@ -1,6 +1,6 @@
 namespace Zenmetor.Espionage.UIIoC.Game.Factions.Rewards
 {
-    public class RewardItemView
-    {
-    }
+	public class RewardItemView
+	{
+	}
 }

@@ -1,10 +1,10 @@
 namespace Zenmetor.Espionage.UIIoC.Game.Pve.GearRequirement
 {
-    public class PveAgentItemViewModel
-    {
-    }
+	public class PveAgentItemViewModel
+	{
+	}
 
-    public class PveGearItemViewModel
-    {
-    }
+	public class PveGearItemViewModel
+	{
+	}
 }

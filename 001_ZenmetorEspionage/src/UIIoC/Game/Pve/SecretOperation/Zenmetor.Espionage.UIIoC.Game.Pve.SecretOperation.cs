@@ -1,10 +1,10 @@
 namespace Zenmetor.Espionage.UIIoC.Game.Pve.SecretOperation
 {
-    public class PveMissionItemView
-    {
-    }
+	public class PveMissionItemView
+	{
+	}
 
-    public class SecretOperationResultView
-    {
-    }
+	public class SecretOperationResultView
+	{
+	}
 }

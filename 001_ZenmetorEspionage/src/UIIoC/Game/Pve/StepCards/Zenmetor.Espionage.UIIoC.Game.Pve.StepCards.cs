@@ -1,6 +1,6 @@
 namespace Zenmetor.Espionage.UIIoC.Game.Pve.StepCards
 {
-    public class MissionCompleteCardViewModel
-    {
-    }
+	public class MissionCompleteCardViewModel
+	{
+	}
 }

@@ -1,14 +1,14 @@
 namespace Zenmetor.Espionage.UIIoC.Game.Store.MysteryBoxStore
 {
-    public class BundleStoreItemView
-    {
-    }
+	public class BundleStoreItemView
+	{
+	}
 
-    public class MysteryBoxStoreItemView
-    {
-    }
+	public class MysteryBoxStoreItemView
+	{
+	}
 
-    public class TieredSpenderStoreItemView
-    {
-    }
+	public class TieredSpenderStoreItemView
+	{
+	}
 }

@@ -1,6 +1,6 @@
 namespace Zenmetor.Espionage.UIIoC.Game.Store.Offers
 {
-	public class OfferDialogRewardViewModel
-	{
-	}
+    public class OfferDialogRewardViewModel
+    {
+    }
 }

@@ -1,5 +1,9 @@
 namespace Zenmetor.SoundManager.Internals
 {
+    public interface IAudioSourcePoolConfigurable
+    {
+    }
+
     public interface IAudioSourceWrapper
     {
     }

@@ -1,6 +1,0 @@
-namespace Zenmetor.SoundManager.Internals
-{
-    public interface IAudioSourcePoolConfigurable
-    {
-    }
-}
