@@ -148,6 +148,41 @@ namespace Zenmetor.Tests
 		}
 
 		[Fact]
+		public void FullSyncWaitsForTheSummaryWhenTheRosterAnswersFirst()
+		{
+			var digest = Digest("wolves");
+			var fullSyncs = 0;
+			digest.OnFullSync += () => fullSyncs++;
+			digest.RequestEverything();
+			var summary = _queue.Entries().First();
+			var roster = _queue.Entries().Last();
+
+			roster.Execute();
+			Assert.Equal(0, fullSyncs);
+
+			summary.Execute();
+			Assert.Equal(1, fullSyncs);
+		}
+
+		[Fact]
+		public void SwitchingAllianceInvalidatesWhatIsRequestedAgainUntilItArrives()
+		{
+			_server.AddAlliance("foxes", new Dictionary<string, object> { { "displayName", "Red Foxes" } });
+			var digest = Digest("wolves");
+			digest.OnValidityChanged += (requestRoster, requestBastion) => { requestRoster(); requestBastion(); };
+			digest.RequestRoster();
+			digest.RequestBastion(false);
+			_queue.Execute();
+
+			digest.SetAlliance("foxes", false);
+			Assert.False(digest.HasValidSummary() || digest.HasValidRoster() || digest.HasValidBastion());
+
+			_queue.Execute();
+			Assert.True(digest.HasValidSummary() && digest.HasValidRoster() && digest.HasValidBastion());
+			Assert.Equal("Red Foxes", digest.GetInfo().GetDisplayName());
+		}
+
+		[Fact]
 		public void AllianceOrderIsRefusedOfflineAndStampedWithTheAllianceOnline()
 		{
 			var offline = new OrderingDigest(Rules(), _server, _queue, _factories, true);

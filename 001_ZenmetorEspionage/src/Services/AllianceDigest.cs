@@ -145,7 +145,7 @@ namespace Zenmetor.Espionage.Services
         public bool HasValidEverything()
         {
             // not checking bastion is intentional
-            return GetState() != null && _hasValidRoster;
+            return GetState() != null && _hasValidSummary && _hasValidRoster;
         }
 
         public bool HasValidBastion()
@@ -349,6 +349,7 @@ namespace Zenmetor.Espionage.Services
             }
             else
             {
+                _hasValidSummary = false;
                 RequestSummary(); // always
 
                 var shouldRequestRoster = false;
@@ -365,6 +366,7 @@ namespace Zenmetor.Espionage.Services
                 }
                 else
                 {
+                    _hasValidRoster = false;
                     RequestRoster();
                 }
 
@@ -376,6 +378,7 @@ namespace Zenmetor.Espionage.Services
                 {
                     // If the roster was just requested above, pass false so the bastion request
                     // doesn't queue a second roster request.
+                    _hasValidBastion = false;
                     RequestBastion(!shouldRequestRoster);
                 }
             }
