@@ -376,9 +376,9 @@ namespace Zenmetor.Espionage.Services
                 }
                 else
                 {
+                    _hasValidBastion = false;
                     // If the roster was just requested above, pass false so the bastion request
                     // doesn't queue a second roster request.
-                    _hasValidBastion = false;
                     RequestBastion(!shouldRequestRoster);
                 }
             }
