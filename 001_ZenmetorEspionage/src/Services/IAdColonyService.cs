@@ -22,7 +22,7 @@ namespace Zenmetor.Espionage.Services
         /// </summary>
         bool ShowV4VC(bool popupResult, bool verbose,string zoneId);
         void OfferV4VC(bool popupResult, string zoneId);
-        void SetCustomId(string cusomtId);
+        void SetCustomId(string customId);
         bool IsVideoPlaying();
     }
 }

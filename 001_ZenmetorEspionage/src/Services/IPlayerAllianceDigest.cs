@@ -43,7 +43,7 @@ namespace Zenmetor.Espionage.Services
         IOperation RequestInvites();
         bool HasValidInvites();
 
-        void SetupNotificationDigest(INotificationDigest notificicationDigest);
+        void SetupNotificationDigest(INotificationDigest notificationDigest);
 
         float GetEAWRegenRemainingSeconds();
         void ClientCheckDurables();

@@ -12,12 +12,12 @@ namespace Zenmetor.Espionage.UIIoC.Common.ViewModels
         T value { get; }
     }
 
-    public interface IWritibaleValue<T>
+    public interface IWritableValue<T>
     {
         T value { set; }
     }
 
-    public interface IBidirectionalValue<T> : IReadableValue<T>, IWritibaleValue<T>
+    public interface IBidirectionalValue<T> : IReadableValue<T>, IWritableValue<T>
     {
         new T value { get; set; }
     }

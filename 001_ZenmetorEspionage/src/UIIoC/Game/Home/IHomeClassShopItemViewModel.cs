@@ -8,7 +8,7 @@ namespace Zenmetor.Espionage.UIIoC.Game.Home
     public interface IHomeClassShopItemViewModel : IDestructible, IHomeItemViewModel
     {
         IReadableValue<bool> isLocked { get; }
-        IReadableValue<string> acitveClassName { get; }
+        IReadableValue<string> activeClassName { get; }
         void Click();
     }
 }

@@ -120,10 +120,10 @@ namespace Zenmetor.Espionage.UIIoC.Game.Pve
 
 		IReadableValue<bool> showSpecialPrizes { get; }
 		IReadableValue<PackageItemRef[]> specialRewards { get; }
-		IReadableValue<int> choiceLoayltyGainA { get; }
-		IReadableValue<int> choiceLoayltyGainB { get; }
-		IReadableValue<string> choiceLoayltyNameA { get; }
-		IReadableValue<string> choiceLoayltyNameB { get; }
+		IReadableValue<int> choiceLoyaltyGainA { get; }
+		IReadableValue<int> choiceLoyaltyGainB { get; }
+		IReadableValue<string> choiceLoyaltyNameA { get; }
+		IReadableValue<string> choiceLoyaltyNameB { get; }
 		IReadableValue<string> choiceIconA {get; }
 		IReadableValue<string> choiceIconB {get; }
 		IReadableValue<string> choiceTextA { get; }

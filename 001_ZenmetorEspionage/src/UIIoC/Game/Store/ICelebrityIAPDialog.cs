@@ -14,7 +14,7 @@ namespace Zenmetor.Espionage.UIIoC.Game.Store {
 	/// Each reward row is built from the IAPRef, the item, its RewardType and its count. showPack
 	/// is passed in so the row can open the pack contents.
 	/// </summary>
-	public delegate ICelebrityIAPRewardItemViewModel CelerityRewardItemViewModelFactory( IAPRef iapRef,
+	public delegate ICelebrityIAPRewardItemViewModel CelebrityRewardItemViewModelFactory( IAPRef iapRef,
 								PackageItemRef itemRef, RewardType rewardType, int count, ShowPackContents showPack );
 
 	public interface ICelebrityIAPDialogViewModel : IDestructible

@@ -4,7 +4,7 @@ namespace Zenmetor.Espionage.Game.Model.State.Objectives
     /// Each interface below adds callbacks for one kind of game action on top of IObjective. An
     /// objective implements only the hooks it reacts to.
     /// </summary>
-    public interface IAliianceObjective : IObjective
+    public interface IAllianceObjective : IObjective
     {
         void OnWarFinished(Zenmetor.Espionage.Game.Model.Warfare.AllianceWarReward reward);
     }

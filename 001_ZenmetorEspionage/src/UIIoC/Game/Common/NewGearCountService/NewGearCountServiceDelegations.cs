@@ -5,7 +5,7 @@ namespace Zenmetor.Espionage.UIIoC.Game.Common.NewGearCountService {
     /// Two distinct delegate types: the total takes no argument, while the other counts a single
     /// GearClass.
     /// </summary>
-    public delegate int GetAllNewGearCoundDelegate();
+    public delegate int GetAllNewGearCountDelegate();
 
-    public delegate int GetNewGearCoundDelegate(GearClass gearClass);
+    public delegate int GetNewGearCountDelegate(GearClass gearClass);
 }

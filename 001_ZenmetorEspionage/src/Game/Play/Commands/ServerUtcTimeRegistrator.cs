@@ -8,7 +8,7 @@ using Zenmetor.DI;
 namespace Zenmetor.Espionage.Game.Play.Commands
 {
   [DefaultRegistrator]
-  public class ServerUtcTimeRegistratino : IRegistrator
+  public class ServerUtcTimeRegistrator : IRegistrator
   {
     public void Register(Container container)
     {
