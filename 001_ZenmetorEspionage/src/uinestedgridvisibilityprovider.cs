@@ -102,8 +102,7 @@ public class UINestedGridVisibilityProvider : MonoBehaviour, IItemVisibilityProv
 
 	Vector3 GetRelativePosition()
 	{
-		Vector3 relativePosition = mPanel.transform.InverseTransformPoint(transform.position);
-		return relativePosition;
+		return mPanel.transform.InverseTransformPoint(transform.position);
 	}
 
 	void HandleClipMove(UIPanel panel)

@@ -3,7 +3,7 @@ using System;
 namespace Zenmetor.Espionage.Game.Model.Events
 {
     /// <summary>
-    /// Holds the handlers of one event; Raise gives the combined handler, or null when none is added.
+    /// Holds the handlers of one event; GetHandlers gives the combined handler, or null when none is added.
     /// </summary>
     public class CustomEvent<T> where T : Delegate
     {
@@ -19,7 +19,7 @@ namespace Zenmetor.Espionage.Game.Model.Events
             _handlers = (T)Delegate.Remove(_handlers, handler);
         }
 
-        public T Raise()
+        public T GetHandlers()
         {
             return _handlers;
         }

@@ -65,7 +65,7 @@ namespace Zenmetor.Espionage.Game.Model.Rules
         public void SetPlayState(PlayState playState)
         {
             state = playState;
-            Action handlers = _onSomeStateChanged.Raise();
+            Action handlers = _onSomeStateChanged.GetHandlers();
             if (handlers != null)
             {
                 handlers();

@@ -1,11 +1,10 @@
 using UnityEngine;
-using GameMvvmContext = Zenmetor.Espionage.UIIoC.Game.Common.ICameraSteering;
+using Zenmetor.Espionage.UIIoC.Game.Common;
 
 namespace Zenmetor.Espionage.UIIoC.Game.Globe
 {
 	/// <summary>
-	/// Builds a spot for a location. Here steering is an ICameraSteering, aliased as
-	/// GameMvvmContext.
+	/// Builds a spot for a location.
 	/// </summary>
 	public delegate IGlobeSpot SpotEventFactory(
 		ILocationViewModel vm,
@@ -13,7 +12,7 @@ namespace Zenmetor.Espionage.UIIoC.Game.Globe
 		Transform         parent,
 		Transform         model,
 		Transform         infoParent,
-		GameMvvmContext   steering,
+		ICameraSteering   steering,
 		IGlobe            globe,
 		UIButton          clickArea
 	);
@@ -26,6 +25,6 @@ namespace Zenmetor.Espionage.UIIoC.Game.Globe
 		Transform         parent,
 		Transform         model,
 		Transform         infoParent,
-		GameMvvmContext   steering
+		ICameraSteering   steering
 	);
 }

@@ -58,8 +58,8 @@ namespace Zenmetor.Espionage.UIIoC.Game.Common.Asset
   /// The array variant pairs a list of ids with an array of textures.
   /// </summary>
   public delegate IDisposable IconArrayBindingFactory(IReadableValue<System.Collections.Generic.IList<string>> iconIds, UITexture[] targetTextures, string iconType);
-  public delegate IDisposable TextureBindingFactory(IReadableValue<string> textureName, UITexture targetTexture, string iconType);
-  public delegate IDisposable ThumbnailTextureBindingFactory(IReadableValue<string> textureName, UITexture targetTexture, string iconType);
+  public delegate IDisposable TextureBindingFactory(IReadableValue<string> textureName, UITexture targetTexture, string prefix);
+  public delegate IDisposable ThumbnailTextureBindingFactory(IReadableValue<string> textureName, UITexture targetTexture, string prefix);
   public delegate IDisposable AgentIconBindingFactory(IReadableValue<string> iconId, UITexture targetTexture, string iconType);
   public delegate IDisposable CharactersIconBindingWithShiftingFactory(IReadableValue<string> iconId, UITexture targetTexture, string iconType);
   public delegate IDisposable CharactersArrayIconBindingFactory(IReadableValue<System.Collections.Generic.IList<string>> iconIds, UITexture[] targetTextures, string iconType);

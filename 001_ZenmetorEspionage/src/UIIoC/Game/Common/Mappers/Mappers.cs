@@ -12,7 +12,7 @@ namespace Zenmetor.Espionage.UIIoC.Game.Common.Mappers
 	/// <summary>
 	/// plural selects the plural form of the rarity text.
 	/// </summary>
-	public delegate string RarityMapper(Rarity stat, bool plural);
+	public delegate string RarityMapper(Rarity rarity, bool plural);
 	public delegate string AllyRankMapper(AllyRank rank);
   public delegate string CoreStatDescMapper(CoreStat stat);
   /// <summary>
